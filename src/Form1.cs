@@ -2126,7 +2126,7 @@ namespace Lamination_PRO
         [STAThread]
         private static void Main()
         {
-            System.Windows.Forms.Application.Run(new Form1());
+            System.Windows.Forms.Application.Run(new LamPro());
         }
 
         /// <summary>
@@ -2923,11 +2923,11 @@ namespace Lamination_PRO
                 return;
             }
             AddNewStrip newstrip = new AddNewStrip();
-            newstrip.numstrips = numstrips;
+            newstrip.Numstrips = numstrips;
             if (newstrip.ShowDialog(this) == DialogResult.OK)
             {
-                numstrips = newstrip.numstrips;
-                int position = newstrip.position;
+                numstrips = newstrip.Numstrips;
+                int position = newstrip.Position;
                 if (position == numstrips)
                 {
                     stripwidth[position] = "";
@@ -2967,11 +2967,11 @@ namespace Lamination_PRO
                 return;
             }
             DeleteAStrip deletestrip = new DeleteAStrip();
-            deletestrip.numstrips = numstrips;
+            deletestrip.Numstrips = numstrips;
             if (deletestrip.ShowDialog(this) == DialogResult.OK)
             {
-                numstrips = deletestrip.numstrips;
-                int position = deletestrip.position;
+                numstrips = deletestrip.Numstrips;
+                int position = deletestrip.Position;
                 for (int i = position; i < (numstrips - 1); i++)
                 {
                     stripwidth[i] = stripwidth[i + 1];

@@ -718,5 +718,32 @@ namespace Lamination_PRO
       e.HasMorePages = false; // only one page
     }
 
+    // ---- PLACEHOLDER bodies (issue 6) ----
+    private void _menuItemOptions_Click(object sender, EventArgs e) {}
+    private void menuItemPageSetup_Click(object sender, EventArgs e) {}
+    private void menuItemPrintPreview_Click(object sender, EventArgs e) {}
+    private void menuItemPrint_Click(object sender, EventArgs e) {}
+    private void bExportImage_Click(object sender, EventArgs e) {}
+    private void bExport2WTP_Click(object sender, EventArgs e) {}
+    private void menuItemHelp_Click(object sender, EventArgs e) {}
+    private void menuItemAbout_Click(object sender, EventArgs e) {}
+    private string CreateInstructions() { return ""; }
+    public delegate bool Callback(IntPtr hWnd, IntPtr lParam);
+    private class WIN32
+      {
+      [StructLayout(LayoutKind.Sequential)]
+      public struct Copydatastruct
+        {
+        public IntPtr DwData;
+        public int CbData;
+        public IntPtr LpData;
+        }
+      [DllImport("user32.dll")]
+      public static extern int SendMessage(IntPtr hwnd, int msg, int wparam, IntPtr lparam);
+      [DllImport("user32.dll")]
+      public static extern bool EnumWindows(Delegate lpEnumFunc, IntPtr lParam);
+      [DllImport("user32.dll")]
+      public static extern int GetWindowText(IntPtr hWnd, StringBuilder s, int nMaxCount);
+      }
     }
 	}

@@ -597,7 +597,7 @@ namespace Lamination_PRO{
 			for(int i=0; i<Numstrips; i++){				// Second pass, one cycle for each species, using the image (scanned) in KnownSpecies.
 				if(Strippixels[i] > 0){
 					_saveFileDialog.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + "Species";
-					string theone = AppDomain.CurrentDomain.BaseDirectory + "Species\\" + Species[i];
+					string theone = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Species", Species[i]);
 					// A missing species file leaves a white outline and a message box for each
 					// such strip, but the stack still moves on by the strip's height.
 					if(!System.IO.File.Exists(theone)){
@@ -805,5 +805,87 @@ namespace Lamination_PRO{
 			g.Dispose();
 			return map;	
 		}
+		// ---- state (issue 4) ----
+		private int _gen;
+		private int _thisGen;
+		private int[] _angle = new int[5];
+		private bool[] Flip = new bool[5];
+		private bool[] Flop = new bool[5];
+		private bool[] Decline = new bool[5];
+		private bool[] Incline = new bool[5];
+		private bool[] Slideflip = new bool[5];
+		private int[] RUpixels = new int[5];
+		private double[] Ru = new double[5];
+		private double[] _linealLamElements = new double[5];
+		private double[] _linealLamDiscElements = new double[5];
+		private Bitmap[] _board = new Bitmap[5];
+		private Bitmap[] _strip = new Bitmap[5];
+		private Bitmap[] _chevron = new Bitmap[5];
+		private int Numstrips;
+		private string[] Species = new string[11];
+		private string[] Stripwidth = new string[11];
+		private int[] Strippixels = new int[11];
+		private bool[] Rotate = new bool[11];
+		private int PixelFactor = 52;
+		private int _kerf;
+		private int _windowW = 800;
+		private int _windowH = 600;
+		private Bitmap _currentjpg;
+		private System.IO.MemoryStream _topSegment;
+		private System.IO.MemoryStream _bottomSegment;
+		private int _framecounter;
+		private int _frameoffset;
+		private string _fullHalfRu = "full";
+		private string _topBottomBoth = "top";
+		private bool _programIsChangingControls;
+		private bool Firsttime;
+		private string _dispCutWidth;
+		private GetWidth _getTheWidth;
+		private Trigonometry _trig;
+		private string _shortFileName = "untitled.lam";
+		private string _editingFileName = "untitled.lam";
+		private IntPtr _wtpHandle;
+		private bool _isMetric;
+		private bool _moreThanZero = true;
+		private string _kerfInInches = "1/8\"";
+		private bool _symmetrical;
+
+		public LamPro(){
+			InitializeComponent();
+		}
+
+		// ---- PLACEHOLDER bodies (issue 4) ----
+		private void LamPro_Load(object sender, EventArgs e){}
+		private void LamPro_Resize(object sender, EventArgs e){}
+		private void Calculations(){}
+		private void SelectGen(){}
+		private void ZoomToGen(){}
+		private void DoStatusBar(){}
+		private void ButtonStates(){}
+		private void SetFlipFlop(){}
+		private string GetINorMm(double input){ return ""; }
+		private int GetStripWidth(){ return 0; }
+		private void toolBar_ButtonClick(object sender, ToolBarButtonClickEventArgs e){}
+		private void menuItemLam_Click(object sender, EventArgs e){}
+		private void menuItem1stGen_Click(object sender, EventArgs e){}
+		private void menuItem2ndGen_Click(object sender, EventArgs e){}
+		private void menuItem3rdGen_Click(object sender, EventArgs e){}
+		private void _menuItem4thGen_Click(object sender, EventArgs e){}
+		private void menuItemZoomIn_Click(object sender, EventArgs e){}
+		private void menuItemZoomOut_Click(object sender, EventArgs e){}
+		private void menuItemCutLines_Click(object sender, EventArgs e){}
+		private void menuItemFlip_Click(object sender, EventArgs e){}
+		private void menuItemFlop_Click(object sender, EventArgs e){}
+		private void menuItemDecline_Click(object sender, EventArgs e){}
+		private void menuItemIncline_Click(object sender, EventArgs e){}
+		private void menuItemSlide_Click(object sender, EventArgs e){}
+		private void menuItemSlideFlip_Click_1(object sender, EventArgs e){}
+		private void menuItemRadial_Click(object sender, EventArgs e){}
+		private void menuItemDisc_Click(object sender, EventArgs e){}
+		private void menuItemFrame_Click(object sender, EventArgs e){}
+		private void menuItemSW_Click(object sender, EventArgs e){}
+		private void buttonWizard_Click(object sender, EventArgs e){}
+		private void textBoxNotes_TextChanged(object sender, EventArgs e){}
+		private void _label18_Click(object sender, EventArgs e){}
 	}
 }

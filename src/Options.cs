@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+namespace Lamination_PRO
+{
+	// PLACEHOLDER (skeleton) - to be written for issue 3
+	public class Options : Form
+	{
+		public bool MoreThanZero, IsMetric;
+		public string KerfInInches;
+		public int W, H;
+	}
+}
