@@ -887,5 +887,8 @@ namespace Lamination_PRO{
 		private void buttonWizard_Click(object sender, EventArgs e){}
 		private void textBoxNotes_TextChanged(object sender, EventArgs e){}
 		private void _label18_Click(object sender, EventArgs e){}
+		private void ShowWizard(){}
+		private void LoadWidths(){}
+		private string ReadRK(string keyName, string defaultValue){ return ""; }
 	}
 }
