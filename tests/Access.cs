@@ -1,6 +1,9 @@
 using System;
 using System.Reflection;
 
+// Mono's Windows Forms is not thread-safe: the tests create forms one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LaminationPro.Tests
 {
 	/// <summary>
