@@ -910,7 +910,7 @@ namespace Lamination_PRO
 			_groupBoxClipFrame.Controls.Add(_upDownClipRUs);
 			_groupBoxClipFrame.Controls.Add(_label16);
 			_groupBoxClipFrame.Controls.Add(_label15);
-			_groupBoxClipFrame.Controls.Add(_groupBoxClip);
+			_groupBoxDetails.Controls.Add(_groupBoxClip);
 			_groupBoxClipFrame.Location = new System.Drawing.Point(7, 313);
 			_groupBoxClipFrame.Name = "_groupBoxClipFrame";
 			_groupBoxClipFrame.Size = new System.Drawing.Size(389, 110);
@@ -1100,7 +1100,7 @@ namespace Lamination_PRO
 			// 
 			_groupBoxClip.BackColor = System.Drawing.SystemColors.Control;
 			_groupBoxClip.Controls.Add(_checkBoxShift);
-			_groupBoxClip.Location = new System.Drawing.Point(8, 27);
+			_groupBoxClip.Location = new System.Drawing.Point(34, 321);
 			_groupBoxClip.Name = "_groupBoxClip";
 			_groupBoxClip.Size = new System.Drawing.Size(314, 51);
 			_groupBoxClip.TabIndex = 19;

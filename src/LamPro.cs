@@ -536,21 +536,25 @@ namespace Lamination_PRO{
 			
 				for(int i=0; i<_updownSWstrips.Value; i++){
 					gz.DrawImage(_board[_gen], 0, -_board[_gen].Height/2 - zoom, _board[_gen].Width, _board[_gen].Height);
+					Image strip = video_strip_area;
 					if(_cbSwFlip.Checked){
-						// Rotate180FlipX mirrors top to bottom. The second call below turns the
-						// shared strip bitmap back before it is reused.
-						video_strip_area.RotateFlip(RotateFlipType.Rotate180FlipX);	
+						// Rotate180FlipX mirrors top to bottom. A copy is mirrored: Mono's
+						// libgdiplus ignores a flip of a bitmap that has been drawn on.
+						strip = (Image)video_strip_area.Clone();
+						strip.RotateFlip(RotateFlipType.Rotate180FlipX);	
 					}
-					g.DrawImage(video_strip_area, 0, i*swWidth, video_strip_area.Width, video_strip_area.Height);
+					g.DrawImage(strip, 0, i*swWidth, strip.Width, strip.Height);
 				
 					gz.DrawImage(_board[_gen], 0, -_board[_gen].Height/2 + zoom, _board[_gen].Width, _board[_gen].Height);
+					strip = video_strip_area;
 					if(_cbSwFlip.Checked){
-						video_strip_area.RotateFlip(RotateFlipType.Rotate180FlipX);	
+						strip = (Image)video_strip_area.Clone();
+						strip.RotateFlip(RotateFlipType.Rotate180FlipX);	
 					}
 					// Upper strips are drawn at plus and minus half a repeating unit, so they sit
 					// half a unit out of step with the lower strips drawn at x 0.
-					g.DrawImage(video_strip_area, ru/2, -1*(i + 1)*swWidth, video_strip_area.Width, video_strip_area.Height);
-					g.DrawImage(video_strip_area, -ru/2, -1*(i + 1)*swWidth, video_strip_area.Width, video_strip_area.Height);
+					g.DrawImage(strip, ru/2, -1*(i + 1)*swWidth, strip.Width, strip.Height);
+					g.DrawImage(strip, -ru/2, -1*(i + 1)*swWidth, strip.Width, strip.Height);
 					zoom += swWidth + _kerf;
 				}
 				_currentjpg = drawarea;
@@ -661,10 +665,9 @@ namespace Lamination_PRO{
 			int ru = RUpixels[_gen];
 			Bitmap mapa = new Bitmap (ru, _windowH);
 			Graphics ga = Graphics.FromImage(mapa);
-			Image im1 = _strip[_gen];
-			// The clone is taken before RotateFlip, so the right half keeps the strip's own
-			// orientation. RotateFlip changes _strip[_gen] in place, so a second call without
-			// redrawing the strip flips it again.
+			// A copy: Mono's libgdiplus ignores a flip of a bitmap that has been drawn on. The clone
+			// is taken before RotateFlip, so the right half keeps the strip's own orientation.
+			Image im1 = (Image)_strip[_gen].Clone();
 			Image im2 = (Image)im1.Clone();
 			if(Flip[_gen]){
 				im1.RotateFlip(Flop[_gen] ? RotateFlipType.RotateNoneFlipXY : RotateFlipType.RotateNoneFlipX);
@@ -717,7 +720,8 @@ namespace Lamination_PRO{
 			path.AddRectangle(rectangle);
 			ga.SetClip(path);
 			if(Slideflip[_gen]){
-				// This mirrors _board[_gen] itself, so the stored board stays mirrored afterwards.
+				// A copy is mirrored: Mono's libgdiplus ignores a flip of a bitmap already drawn.
+				fragment = (Image)fragment.Clone();
 				fragment.RotateFlip(RotateFlipType.RotateNoneFlipX);
 				ga.DrawImage(fragment, -ru/2, -_kerf/2,  fragment.Width, fragment.Height);	
 				ga.DrawImage(fragment,  ru/2, -_kerf/2, fragment.Width, fragment.Height);	
@@ -808,10 +812,10 @@ namespace Lamination_PRO{
 		// ---- state (issue 4) ----
 		private int _gen;
 		private int _thisGen;
-		private int[] _angle = new int[5];
-		private bool[] Flip = new bool[5];
+		private int[] _angle = {30, 30, 30, 30, 30};
+		private bool[] Flip = {true, true, true, true, true};
 		private bool[] Flop = new bool[5];
-		private bool[] Decline = new bool[5];
+		private bool[] Decline = {true, true, true, true, true};
 		private bool[] Incline = new bool[5];
 		private bool[] Slideflip = new bool[5];
 		private int[] RUpixels = new int[5];
@@ -838,10 +842,10 @@ namespace Lamination_PRO{
 		private string _fullHalfRu = "full";
 		private string _topBottomBoth = "top";
 		private bool _programIsChangingControls;
-		private bool Firsttime;
+		private bool Firsttime = true;
 		private string _dispCutWidth;
-		private GetWidth _getTheWidth;
-		private Trigonometry _trig;
+		private GetWidth _getTheWidth = new GetWidth();
+		private Trigonometry _trig = new Trigonometry();
 		private string _shortFileName = "untitled.lam";
 		private string _editingFileName = "untitled.lam";
 		private IntPtr _wtpHandle;
@@ -849,46 +853,441 @@ namespace Lamination_PRO{
 		private bool _moreThanZero = true;
 		private string _kerfInInches = "1/8\"";
 		private bool _symmetrical;
+		private string _lamNotes = "";
 
 		public LamPro(){
 			InitializeComponent();
 		}
 
-		// ---- PLACEHOLDER bodies (issue 4) ----
-		private void LamPro_Load(object sender, EventArgs e){}
-		private void LamPro_Resize(object sender, EventArgs e){}
-		private void Calculations(){}
-		private void SelectGen(){}
-		private void ZoomToGen(){}
-		private void DoStatusBar(){}
-		private void ButtonStates(){}
-		private void SetFlipFlop(){}
-		private string GetINorMm(double input){ return ""; }
-		private int GetStripWidth(){ return 0; }
-		private void toolBar_ButtonClick(object sender, ToolBarButtonClickEventArgs e){}
-		private void menuItemLam_Click(object sender, EventArgs e){}
-		private void menuItem1stGen_Click(object sender, EventArgs e){}
-		private void menuItem2ndGen_Click(object sender, EventArgs e){}
-		private void menuItem3rdGen_Click(object sender, EventArgs e){}
-		private void _menuItem4thGen_Click(object sender, EventArgs e){}
-		private void menuItemZoomIn_Click(object sender, EventArgs e){}
-		private void menuItemZoomOut_Click(object sender, EventArgs e){}
-		private void menuItemCutLines_Click(object sender, EventArgs e){}
-		private void menuItemFlip_Click(object sender, EventArgs e){}
-		private void menuItemFlop_Click(object sender, EventArgs e){}
-		private void menuItemDecline_Click(object sender, EventArgs e){}
-		private void menuItemIncline_Click(object sender, EventArgs e){}
-		private void menuItemSlide_Click(object sender, EventArgs e){}
-		private void menuItemSlideFlip_Click_1(object sender, EventArgs e){}
-		private void menuItemRadial_Click(object sender, EventArgs e){}
-		private void menuItemDisc_Click(object sender, EventArgs e){}
-		private void menuItemFrame_Click(object sender, EventArgs e){}
-		private void menuItemSW_Click(object sender, EventArgs e){}
-		private void buttonWizard_Click(object sender, EventArgs e){}
-		private void textBoxNotes_TextChanged(object sender, EventArgs e){}
-		private void _label18_Click(object sender, EventArgs e){}
-		private void ShowWizard(){}
-		private void LoadWidths(){}
-		private string ReadRK(string keyName, string defaultValue){ return ""; }
+		/// <summary>
+		/// Splash, the options kept in the registry and the cut widths (5/8" or 18mm chosen while
+		/// Firsttime keeps the combo box from drawing), then the file named on the command line,
+		/// or the wizard for a new 5-strip board when there is none or it cannot be read.
+		/// </summary>
+		private void LamPro_Load(object sender, EventArgs e){
+			using(SplashScreen splashscreen = new SplashScreen()){
+				splashscreen.ShowDialog(this);
+			}
+			_moreThanZero = ReadRK("MoreThanZero", "True") != "False";
+			_isMetric = ReadRK("Metric", "False") == "True";
+			LoadWidths();
+			// Index 6 is 5/8" in the inch list and 18mm in the metric list.
+			_comboBoxCutWidth.SelectedIndex = 6;
+			_kerfInInches = ReadRK("Kerf", "1/8\"");
+			this.Text = "Lamination PRO - " + _shortFileName;
+			_programIsChangingControls = true;
+			ShowGenerationControls();
+			_programIsChangingControls = false;
+			string[] args = Environment.GetCommandLineArgs();
+			// args[0] is the program; a second argument is a .lam file to open.
+			if(args.Length > 1){
+				OpenMruFile(args[1]);
+			}
+			if(Firsttime){
+				Numstrips = 5;
+				ShowWizard();
+			}
+		}
+		/// <summary>
+		/// The drawing fills the window beside the details panel, between the toolbar and the
+		/// status bar. A minimized window has no area to draw in.
+		/// </summary>
+		private void LamPro_Resize(object sender, EventArgs e){
+			if(WindowState == FormWindowState.Minimized){
+				return;
+			}
+			_windowW = ClientSize.Width - _groupBoxDetails.Width;
+			_windowH = ClientSize.Height - _toolBar.Height - _statusBar1.Height;
+			if(!Firsttime){
+				SelectGen();
+			}
+		}
+		/// <summary>
+		/// Pixel sizes at the current zoom and the figures in inches. RUpixels[0] is the cut width;
+		/// a generation repeats every two of its strips, so RUpixels[1] is twice the cut width, and
+		/// each later strip is GenStripWidth of the strip before at that generation's angle.
+		/// Convert.ToInt16 rounds to the nearest whole pixel.
+		/// </summary>
+		private void Calculations(){
+			RUpixels[0] = System.Convert.ToInt16(_getTheWidth.TheWidth(_dispCutWidth, PixelFactor));
+			_kerf = System.Convert.ToInt16(_getTheWidth.TheWidth(_kerfInInches, PixelFactor));
+			RUpixels[1] = RUpixels[0]*2;
+			Ru[0] = _getTheWidth.TheWidth(_dispCutWidth);
+			Ru[1] = Math.Round(Ru[0]*2, 2);
+			for(int g=2; g<5; g++){
+				RUpixels[g] = System.Convert.ToInt16(_trig.GenStripWidth(RUpixels[g - 1]/2, _angle[g]))*2;
+				Ru[g] = Math.Round(_trig.GenStripWidth(Ru[g - 1], _angle[g]), 2);
+			}
+			// Each strip cut from the board uses the cut width plus a kerf of board, measured along
+			// the board at the 1st cut's angle. The laminate for the chosen number of repeating units
+			// doubles each generation, with 10% more each time (1.1, 1.2, ...), as Form1.
+			double lamline = _trig.LamLineWidth(_getTheWidth.TheWidth(_kerfInInches) + Ru[0], _angle[1]);
+			for(int g=0; g<5; g++){
+				_linealLamDiscElements[g] = Math.Round(lamline*System.Convert.ToInt16(_upDownSegments.Value)*Math.Pow(2, g)*(1 + g/10.0), 1);
+				_linealLamElements[g] = _linealLamDiscElements[g];
+				// The radial view scales the disc figure itself; the lineal figure, as Form1's,
+				// halves for single strips and doubles for a disc of only top or only bottom
+				// segments.
+				if(_radioButtonHalfRu.Checked){
+					_linealLamElements[g] /= 2;
+				}
+				if(_btnDisc.Pushed && !_radioButtonBoth.Checked){
+					_linealLamElements[g] *= 2;
+				}
+			}
+			// Sizes are entered in inches; the labels beside them show millimetres.
+			_mmOd.Text = System.Convert.ToString(System.Convert.ToDouble(_upDownOutside.Value) * 25.4) + "mm";
+			_mmId.Text = System.Convert.ToString(System.Convert.ToDouble(_upDownInside.Value) * 25.4) + "mm";
+			_mmClipHeight.Text = System.Convert.ToString(System.Convert.ToDouble(_upDownClip.Value) * 25.4) + "mm";
+			_lblSWwidth.Text = "(" + System.Convert.ToString(System.Convert.ToDouble(_upDownSWwidth.Value) * 25.4) + "mm)";
+			_lblSWcenter.Text = "(" + System.Convert.ToString(System.Convert.ToDouble(_upDownSwCenter.Value) * 25.4) + "mm)";
+		}
+		/// <summary>
+		/// Draws the view the toolbar and menus ask for. Each generation is cut from the one
+		/// before, so the board and every generation up to _gen are drawn again; then the chosen
+		/// view of the generation, the clipping region and the details. Only the chosen view's
+		/// group boxes show.
+		/// </summary>
+		private void SelectGen(){
+			int view = _gen;
+			Bitmap im = DrawLam();
+			for(_gen=1; _gen<=view; _gen++){
+				DrawStrip();
+				im = DrawGen();
+			}
+			_gen = view;
+			bool clip = _checkBoxClippingRegion.Checked;
+			bool disc = _btnRadial.Pushed || _btnDisc.Pushed;
+			if(_btnSlide.Pushed || _btnSlideFlip.Pushed){
+				im = DrawSlide();
+			} else if(_btnRadial.Pushed){
+				im = DrawRadialLines();
+			} else if(_btnDisc.Pushed){
+				im = DrawDisc();
+				if(clip){
+					im = DrawClipDisc(im);
+				}
+			} else if(_btnFrame.Pushed){
+				im = DrawFrame();
+			} else if(_btnSw.Pushed){
+				im = DrawSw();
+			}
+			if(clip && !disc && !_btnFrame.Pushed){
+				im = DrawClip(im);
+			}
+			if(_btnDetails.Pushed && !disc){
+				im = Details(im);
+			}
+			_groupBoxRadialKerfs.Visible = disc;
+			_groupBoxSegments.Visible = disc;
+			_groupBoxClip.Visible = clip && !disc && !_btnFrame.Pushed && !_btnSw.Pushed;
+			_groupBoxClipDisc.Visible = clip && _btnDisc.Pushed;
+			_groupBoxClipFrame.Visible = _btnFrame.Pushed;
+			_groupBoxSw.Visible = _btnSw.Pushed;
+			_upDownFrame.Visible = _btnFrame.Pushed;
+			_upDownSegments.Visible = !_btnFrame.Pushed;
+			_lblElements.Text = _btnFrame.Pushed ? "Sides" : "Repeating Units";
+			_bExportImage.Enabled = clip && !_btnRadial.Pushed && !_btnFrame.Pushed;
+			_bExport2Wtp.Enabled = _bExportImage.Enabled;
+			DoStatusBar();
+			ShowMyBitmap(im);
+		}
+		/// <summary>
+		/// After a new cut width, zooms out while the shown generation's repeating unit is wider
+		/// than the drawing, so at least one whole unit shows.
+		/// </summary>
+		private void ZoomToGen(){
+			while(RUpixels[_gen] > _windowW && PixelFactor >= 25){
+				PixelFactor -= 5;
+				Calculations();
+			}
+			_menuItemZoomIn.Enabled = _btnZoomIn.Enabled = PixelFactor <= 95;
+			_menuItemZoomOut.Enabled = _btnZoomOut.Enabled = PixelFactor >= 25;
+		}
+		/// <summary>
+		/// The segment angle is half the angle between segments: 8 segments give 22.5 degrees. The
+		/// board and the disc have no repeating-unit width to show.
+		/// </summary>
+		private void DoStatusBar(){
+			double segangle = 360/System.Convert.ToDouble(_upDownSegments.Value)/2;
+			_statusBarSegAngle.Text = "Radial segment angle: " + Math.Round(segangle, 2).ToString() + " degrees";
+			_statusBarRUwidth.Text = _gen == 0 || _btnDisc.Pushed ? "" : "Width of repeating unit: " + GetINorMm(Ru[_gen]);
+		}
+		/// <summary>
+		/// The toolbar buttons are not toggle buttons, so Pushed follows the menu checks here.
+		/// Flip, flop and the slides act on a generation; decline and incline tell how generations
+		/// 2 to 4 were cut from the one before. The radial and disc views print their own figures,
+		/// so details are off there.
+		/// </summary>
+		private void ButtonStates(){
+			_btnLam.Pushed = _menuItemLam.Checked = _gen == 0;
+			_btn1StGen.Pushed = _menuItem1StGen.Checked = _gen == 1;
+			_btn2NdGen.Pushed = _menuItem2NdGen.Checked = _gen == 2;
+			_btn3RdGen.Pushed = _menuItem3RdGen.Checked = _gen == 3;
+			_btn4ThGen.Pushed = _menuItem4ThGen.Checked = _gen == 4;
+			_btnDetails.Visible = _menuItemDetails.Enabled = !_btnRadial.Pushed && !_btnDisc.Pushed;
+			_btnFlip.Visible = _btnFlop.Visible = _menuItemFlip.Enabled = _menuItemFlop.Enabled = _gen > 0;
+			_btnSlide.Visible = _btnSlideFlip.Visible = _menuItemSlide.Enabled = _menuItemSlideFlip.Enabled = _gen > 0;
+			_btnDecline.Visible = _btnIncline.Visible = _menuItemDecline.Enabled = _menuItemIncline.Enabled = _gen > 1;
+			_btnDecline.Pushed = _menuItemDecline.Checked = Decline[_gen];
+			_btnIncline.Pushed = _menuItemIncline.Checked = Incline[_gen];
+			SetFlipFlop();
+		}
+		private void SetFlipFlop(){
+			_btnFlip.Pushed = _menuItemFlip.Checked = Flip[_gen];
+			_btnFlop.Pushed = _menuItemFlop.Checked = Flop[_gen];
+		}
+		/// <summary>
+		/// Formats an inch value. In metric mode it shows millimetres, or centimetres above 100 mm:
+		/// 2 gives 50.8mm and 5 gives 12.7cm.
+		/// </summary>
+		private string GetINorMm(double input){
+			string units = "\"";
+			if(_isMetric){
+				input *= 25.4;
+				units = "mm";
+				if(input > 100){
+					input /= 10;
+					units = "cm";
+				}
+			}
+			return Math.Round(input, 2).ToString() + units;
+		}
+		/// <summary>
+		/// Spacing of the cuts in pixels: on the board one strip along the board plus a kerf,
+		/// in a generation its repeating unit.
+		/// </summary>
+		private int GetStripWidth(){
+			if(_gen == 0){
+				return System.Convert.ToInt16(_trig.LamLineWidth(RUpixels[0], _angle[1])) + _kerf;
+			}
+			return RUpixels[_gen];
+		}
+		/// <summary>
+		/// Shows generation gen, in the view whose button is given (toggled), or plainly when view
+		/// is null. The views of a generation exclude each other.
+		/// </summary>
+		private void ShowView(int gen, ToolBarButton view){
+			bool pushed = view != null && !view.Pushed;
+			foreach(ToolBarButton b in new ToolBarButton[]{_btnSlide, _btnSlideFlip, _btnRadial, _btnDisc, _btnFrame, _btnSw}){
+				b.Pushed = b == view && pushed;
+				((MenuItem)b.Tag).Checked = b.Pushed;
+			}
+			_gen = gen;
+			Calculations();
+			ButtonStates();
+			SelectGen();
+		}
+		/// <summary>
+		/// Every button carries its MenuItem in Tag, so the toolbar and the menus share handlers.
+		/// </summary>
+		private void toolBar_ButtonClick(object sender, ToolBarButtonClickEventArgs e){
+			((MenuItem)e.Button.Tag).PerformClick();
+		}
+		private void menuItemLam_Click(object sender, EventArgs e){
+			ShowView(0, null);
+		}
+		private void menuItem1stGen_Click(object sender, EventArgs e){
+			ShowView(1, null);
+		}
+		private void menuItem2ndGen_Click(object sender, EventArgs e){
+			ShowView(2, null);
+		}
+		private void menuItem3rdGen_Click(object sender, EventArgs e){
+			ShowView(3, null);
+		}
+		private void _menuItem4thGen_Click(object sender, EventArgs e){
+			ShowView(4, null);
+		}
+		/// <summary>
+		/// Zoom moves the pixels per inch in steps of 5, between 22 and 97 as Form1. The zoom
+		/// buttons are toggle buttons, so they are let up again.
+		/// </summary>
+		private void menuItemZoomIn_Click(object sender, EventArgs e){
+			_btnZoomIn.Pushed = false;
+			if(PixelFactor > 95){
+				return;
+			}
+			PixelFactor += 5;
+			_menuItemZoomIn.Enabled = _btnZoomIn.Enabled = PixelFactor <= 95;
+			_menuItemZoomOut.Enabled = _btnZoomOut.Enabled = true;
+			Calculations();
+			SelectGen();
+		}
+		private void menuItemZoomOut_Click(object sender, EventArgs e){
+			_btnZoomOut.Pushed = false;
+			if(PixelFactor < 25){
+				return;
+			}
+			PixelFactor -= 5;
+			_menuItemZoomOut.Enabled = _btnZoomOut.Enabled = PixelFactor >= 25;
+			_menuItemZoomIn.Enabled = _btnZoomIn.Enabled = true;
+			Calculations();
+			SelectGen();
+		}
+		private void menuItemCutLines_Click(object sender, EventArgs e){
+			_menuItemDetails.Checked = !_menuItemDetails.Checked;
+			_btnDetails.Pushed = _menuItemDetails.Checked;
+			SelectGen();
+		}
+		/// <summary>
+		/// The generation's own Flip box is toggled; its handler sets Flip, the toolbar and the
+		/// drawing. Flop, decline and incline go the same way.
+		/// </summary>
+		private void menuItemFlip_Click(object sender, EventArgs e){
+			CheckBox box = new CheckBox[]{null, _checkBoxFlip1, _checkBoxFlip2, _checkBoxFlip3, _checkBoxFlip4}[_gen];
+			box.Checked = !box.Checked;
+		}
+		private void menuItemFlop_Click(object sender, EventArgs e){
+			CheckBox box = new CheckBox[]{null, _checkBoxFlop1, _checkBoxFlop2, _checkBoxFlop3, _checkBoxFlop4}[_gen];
+			box.Checked = !box.Checked;
+		}
+		private void menuItemDecline_Click(object sender, EventArgs e){
+			new RadioButton[]{null, null, _radioButtonDec2, _radioButtonDec3, _radioButtonDec4}[_gen].Checked = true;
+		}
+		private void menuItemIncline_Click(object sender, EventArgs e){
+			new RadioButton[]{null, null, _radioButtonInc2, _radioButtonInc3, _radioButtonInc4}[_gen].Checked = true;
+		}
+		private void menuItemSlide_Click(object sender, EventArgs e){
+			Slideflip[_gen] = false;
+			ShowView(_gen, _btnSlide);
+		}
+		private void menuItemSlideFlip_Click_1(object sender, EventArgs e){
+			Slideflip[_gen] = true;
+			ShowView(_gen, _btnSlideFlip);
+		}
+		private void menuItemRadial_Click(object sender, EventArgs e){
+			ShowView(_gen, _btnRadial);
+		}
+		private void menuItemDisc_Click(object sender, EventArgs e){
+			ShowView(_gen, _btnDisc);
+		}
+		private void menuItemFrame_Click(object sender, EventArgs e){
+			ShowView(_gen, _btnFrame);
+		}
+		private void menuItemSW_Click(object sender, EventArgs e){
+			ShowView(_gen, _btnSw);
+		}
+		private void buttonWizard_Click(object sender, EventArgs e){
+			_symmetrical = false;
+			ShowWizard();
+			_menuItemLam.PerformClick();
+		}
+		private void textBoxNotes_TextChanged(object sender, EventArgs e){
+			_lamNotes = _textBoxNotes.Text;
+		}
+		private void _label18_Click(object sender, EventArgs e){
+		}
+		/// <summary>
+		/// Passes the strips in unless this is the first run. On OK the board is taken back and
+		/// shown; Add strip or Delete strip close the wizard with Cancel, and that dialog runs and
+		/// reopens the wizard.
+		/// </summary>
+		private void ShowWizard(){
+			Wizard wizard = new Wizard();
+			wizard.firsttime = Firsttime;
+			wizard.IsMetric = _isMetric;
+			wizard.numstrips = Numstrips;
+			wizard.symmetrical = _symmetrical;
+			wizard.editmode = true;
+			if(!Firsttime){
+				for(int i=0; i<Numstrips; i++){
+					wizard.stripwidth[i] = Stripwidth[i];
+					wizard.species[i] = Species[i];
+					wizard.rotate[i] = Rotate[i];
+				}
+			}
+			if(wizard.ShowDialog(this) == DialogResult.OK){
+				Numstrips = wizard.numstrips;
+				_symmetrical = wizard.symmetrical;
+				for(int i=0; i<Numstrips; i++){
+					Stripwidth[i] = wizard.stripwidth[i];
+					Species[i] = wizard.species[i];
+					Rotate[i] = wizard.rotate[i];
+				}
+				_menuItemLam.PerformClick();
+				Firsttime = false;
+			} else if(wizard.addstrip){
+				AddAStrip();
+			} else if(wizard.deletestrip){
+				DeleteAStrip();
+			}
+			wizard.Dispose();
+		}
+		/// <summary>
+		/// Up to 11 strips. The dialog counts the new strip; the strips from Position on move one
+		/// place down and the new one is blank until the wizard, reopened, fills it.
+		/// </summary>
+		private void AddAStrip(){
+			if(Numstrips > 10){
+				MessageBox.Show("You already have the maximum number of strips.");
+				return;
+			}
+			AddNewStrip newstrip = new AddNewStrip();
+			newstrip.Numstrips = Numstrips;
+			if(newstrip.ShowDialog(this) == DialogResult.OK){
+				Numstrips = newstrip.Numstrips;
+				int i = Numstrips - 1;
+				for(; i>newstrip.Position; i--){
+					Stripwidth[i] = Stripwidth[i - 1];
+					Species[i] = Species[i - 1];
+					Rotate[i] = Rotate[i - 1];
+				}
+				Stripwidth[i] = "";
+				Species[i] = "blank.jpg";
+				Rotate[i] = false;
+			}
+			newstrip.Dispose();
+			_symmetrical = false;
+			ShowWizard();
+			_menuItemLam.PerformClick();
+		}
+		/// <summary>
+		/// At least two strips stay. The dialog leaves the count; the strips after Position move
+		/// up one place.
+		/// </summary>
+		private void DeleteAStrip(){
+			if(Numstrips < 3){
+				MessageBox.Show("You already have the minimum number of strips.");
+				return;
+			}
+			DeleteAStrip deletestrip = new DeleteAStrip();
+			deletestrip.Numstrips = Numstrips;
+			if(deletestrip.ShowDialog(this) == DialogResult.OK){
+				for(int i=deletestrip.Position; i<Numstrips - 1; i++){
+					Stripwidth[i] = Stripwidth[i + 1];
+					Species[i] = Species[i + 1];
+					Rotate[i] = Rotate[i + 1];
+				}
+				Numstrips--;
+			}
+			deletestrip.Dispose();
+			_symmetrical = false;
+			ShowWizard();
+			_menuItemLam.PerformClick();
+		}
+		private void LoadWidths(){
+			_comboBoxCutWidth.Items.Clear();
+			if(_isMetric){
+				_comboBoxCutWidth.Items.AddRange(new object[] {"6mm", "8mm", "10mm", "12mm", "14mm", "16mm", "18mm", "20mm", "24mm", "28mm",
+					"32mm", "36mm", "40mm", "45mm", "50mm", "55mm", "60mm", "65mm", "70mm", "75mm",
+					"80mm", "85mm", "90mm", "95mm", "100mm", "105mm", "110mm"});
+			} else {
+				_comboBoxCutWidth.Items.AddRange(new object[] {"1/4\"", "5/16\"", "3/8\"", "7/16\"", "1/2\"", "9/16\"", "5/8\"", "11/16\"", "3/4\"", "13/16\"",
+					"7/8\"", "15/16\"", "1\"", "1-1/8\"", "1-1/4\"", "1-3/8\"", "1-1/2\"", "1-5/8\"",
+					"1-3/4\"", "1-7/8\"", "2\"", "2-1/8\"", "2-1/4\"", "2-3/8\"", "2-1/2\"", "2-5/8\"",
+					"2-3/4\"", "2-7/8\"", "3\"", "3-1/8\"", "3-1/4\"", "3-3/8\"", "3-1/2\"", "3-5/8\"",
+					"3-3/4\"", "3-7/8\"", "4\""});
+			}
+		}
+		/// <summary>
+		/// Reads a value the Options dialog keeps. Unlike Form1's, a missing key gives defaultValue
+		/// too, so a first start keeps a 1/8" kerf rather than an empty one.
+		/// </summary>
+		private string ReadRK(string keyName, string defaultValue){
+			using(Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO", false)){
+				return key == null ? defaultValue : key.GetValue(keyName, defaultValue).ToString();
+			}
+		}
 	}
 }
