@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using Lamination_PRO;
 
-// Forms made on several threads at once crash Mono's WinForms, so the tests run one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace LaminationPro.Tests
 {
 	/// <summary>
