@@ -857,6 +857,7 @@ namespace Lamination_PRO{
 
 		public LamPro(){
 			InitializeComponent();
+			_mruMenu = new MruMenu(_mnuFileMru, this);
 		}
 
 		/// <summary>
