@@ -712,22 +712,146 @@ namespace Lamination_PRO
 
       g.DrawString(CreateInstructions(), aFont, Brushes.Black, x_pos, y_pos);
 
-      g.Dispose();
-
       // All content fits on one page, so no further pages are requested.
       e.HasMorePages = false; // only one page
     }
 
-    // ---- PLACEHOLDER bodies (issue 6) ----
-    private void _menuItemOptions_Click(object sender, EventArgs e) {}
-    private void menuItemPageSetup_Click(object sender, EventArgs e) {}
-    private void menuItemPrintPreview_Click(object sender, EventArgs e) {}
-    private void menuItemPrint_Click(object sender, EventArgs e) {}
-    private void bExportImage_Click(object sender, EventArgs e) {}
-    private void bExport2WTP_Click(object sender, EventArgs e) {}
-    private void menuItemHelp_Click(object sender, EventArgs e) {}
-    private void menuItemAbout_Click(object sender, EventArgs e) {}
-    private string CreateInstructions() { return ""; }
+    private void _menuItemOptions_Click(object sender, EventArgs e)
+      {
+      Options optionsForm = new Options();
+      optionsForm.MoreThanZero = _moreThanZero;
+      optionsForm.IsMetric = _isMetric;
+      optionsForm.KerfInInches = _kerfInInches;
+      optionsForm.W = _windowW;
+      optionsForm.H = _windowH;
+      if(optionsForm.ShowDialog() == DialogResult.OK)
+        {
+        _windowW = optionsForm.W;
+        _windowH = optionsForm.H;
+        _moreThanZero = optionsForm.MoreThanZero;
+        _isMetric = optionsForm.IsMetric;
+        _kerfInInches = optionsForm.KerfInInches;
+        // Stored as Form1 stores them, and read back at start: RegistryKey.SetValue keeps a bool
+        // as "True" or "False".
+        Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO");
+        regkey.SetValue("MoreThanZero", _moreThanZero.ToString());
+        regkey.SetValue("Metric", _isMetric);
+        regkey.SetValue("Kerf", _kerfInInches);
+        regkey.Close();
+        LoadWidths();
+        // Index 6 is 5/8" or 18mm, as at start; choosing it recalculates and redraws the view.
+        _comboBoxCutWidth.SelectedIndex = 6;
+        }
+      }
+
+    private void menuItemPageSetup_Click(object sender, EventArgs e)
+      {
+      _pageSetupDialog.Document = _printDoc;
+      _pageSetupDialog.AllowMargins = false;
+      _pageSetupDialog.AllowOrientation = false;
+      _pageSetupDialog.ShowDialog();
+      }
+
+    private void menuItemPrintPreview_Click(object sender, EventArgs e)
+      {
+      try
+        {
+        _ppDialog.Document = _printDoc;
+        _ppDialog.ShowDialog();
+        }
+      catch(Exception exc)
+        {
+        MessageBox.Show(exc.ToString());
+        }
+      }
+
+    private void menuItemPrint_Click(object sender, EventArgs e)
+      {
+      _printDialog.Document = _printDoc;
+      if(_printDialog.ShowDialog() == DialogResult.OK) _printDoc.Print();
+      }
+
+    private void bExportImage_Click(object sender, EventArgs e)
+      {
+      ExportRuImage();
+      }
+
+    private void bExport2WTP_Click(object sender, EventArgs e)
+      {
+      Export2Wtp();
+      }
+
+    private void menuItemHelp_Click(object sender, EventArgs e)
+      {
+      Help.ShowHelp(this, @"Lamination PRO.chm");
+      }
+
+    private void menuItemAbout_Click(object sender, EventArgs e)
+      {
+      using(SplashScreen splashscreen = new SplashScreen())
+        {
+        splashscreen.ShowDialog(this);
+        }
+      }
+
+    /// <summary>
+    /// The cutting instructions as plain lines, for the printout and the companion program: the
+    /// strips, then each generation up to the one shown, the repeating unit and lineal laminate
+    /// of the shown generation, the disc or radial segments when one of those views is shown,
+    /// and the notes. A slide applies to the shown generation only.
+    /// </summary>
+    private string CreateInstructions()
+      {
+      StringBuilder instructions = new StringBuilder();
+      instructions.AppendLine("Lamination PRO");
+      instructions.AppendLine("www.lathe-studio.example");
+      instructions.AppendLine("Lamination:");
+      for(int i = 0; i < Numstrips; i++)
+        instructions.AppendLine("Strip " + (i + 1) + ": " + Stripwidth[i] + "  " + Species[i]);
+      for(int g = 1; g <= _gen; g++)
+        {
+        instructions.AppendLine();
+        instructions.AppendLine("To make the " + GetGenerationString(g) + " Generation:");
+        if(g == 1)
+          instructions.AppendLine("\t" + "Cut the laminated board into " + _dispCutWidth + " strips at " + _angle[1] + " degrees.");
+        else
+          {
+          instructions.AppendLine("\t" + "Cut the " + GetGenerationString(g - 1) + " generation board at " + _angle[g] + " degrees.  Cut through the centers of ");
+          instructions.AppendLine("\t" + DeclineInclineText(g));
+          }
+        instructions.AppendLine("\t" + FlipFlopText(g));
+        if(g == _gen && (_btnSlide.Pushed || _btnSlideFlip.Pushed))
+          instructions.AppendLine("\t" + (Slideflip[g] ? "Cut the board horizontally, flip the bottom half and slide the halves." : "Cut the board horizontally and slide the top and bottom halves."));
+        }
+      instructions.AppendLine();
+      instructions.AppendLine("Width of repeating units: " + GetINorMm(Ru[_gen]) + "   Lineal laminate required: " + GetINorMm(_linealLamElements[_gen]));
+      if(_btnDisc.Pushed || _btnRadial.Pushed)
+        {
+        instructions.AppendLine();
+        instructions.AppendLine("To create the disk, use " + _upDownSegments.Value + " " + _topBottomBoth + " segments.");
+        instructions.AppendLine(_statusBarSegAngle.Text + ", using " + _fullHalfRu + " repeating units. ");
+        }
+      instructions.AppendLine();
+      instructions.AppendLine("Notes: " + _textBoxNotes.Text);
+      return instructions.ToString();
+      }
+
+    private string FlipFlopText(int g)
+      {
+      if(Flip[g]) return Flop[g] ? "Flip the left-hand strips both left-to-right and top-to-bottom." : "Flip the left-hand strips left-to-right.";
+      return Flop[g] ? "Flip the left-hand strips top-to-bottom." : "Do not flip any pieces.";
+      }
+
+    private string DeclineInclineText(int g)
+      {
+      if(Decline[g]) return Incline[g] ? "both the declining and inclining patterns." : "the strips with declining patterns.";
+      return Incline[g] ? "the strips with inclining patterns." : "";
+      }
+
+    /// <summary>
+    /// Mono has no user32.dll: it loads libuser32.so from LD_LIBRARY_PATH (stubs/ builds one for
+    /// X11). The Callback delegate goes to EnumWindows as a C function pointer.
+    /// </summary>
     public delegate bool Callback(IntPtr hWnd, IntPtr lParam);
     private class WIN32
       {
