@@ -159,8 +159,9 @@ namespace Lamination_PRO
       g1.Clear(Color.Black);
       g1.TranslateTransform(_windowW / 2, _windowH / 2);
       g1.Clear(Color.Black);
-      // Flips the shared board image in place, so the next call that uses _board[_gen] sees it
-      // flipped; the two segment streams differ only by this flip.
+      // The two segment streams differ only by this flip. A copy is flipped: Mono's libgdiplus
+      // ignores a flip of a bitmap that has been drawn on.
+      board = (Image)board.Clone();
       board.RotateFlip(RotateFlipType.Rotate180FlipX);
       if (_radioButtonFullRu.Checked)
       {
@@ -194,41 +195,40 @@ namespace Lamination_PRO
       gpx.AddPolygon(points);
 
       Image _startformtop = Image.FromStream(_topSegment);
-      TextureBrush texBrushtop = new TextureBrush(_startformtop);
 
       GraphicsPath gpytop = (GraphicsPath)gpx.Clone();
 
       GraphicsPath gpx1 = new GraphicsPath();
       gpx1.AddPolygon(points);
       Image _startformbottom = Image.FromStream(_bottomSegment);
-      TextureBrush texBrushbottom = new TextureBrush(_startformbottom);
       GraphicsPath gpybottom = (GraphicsPath)gpx1.Clone();
 
       Matrix matrix = new Matrix();
       // Each pass fills two adjacent wedges, one top and one bottom, so an odd segment count
-      // leaves one wedge unfilled.
+      // leaves one wedge unfilled. Each wedge gets its own brush: Mono's libgdiplus keeps the
+      // transform of a texture brush's first fill.
       for (int counter = 1; counter <= _upDownSegments.Value / 2; counter++)
       {
         matrix.RotateAt(rot, spot);
         g2.Transform = matrix;
         if (_radioButtonTop.Checked || _radioButtonBoth.Checked)
         {
-          g2.FillPath(texBrushtop, gpytop);
+          g2.FillPath(new TextureBrush(_startformtop), gpytop);
         }
         else
         {
-          g2.FillPath(texBrushbottom, gpybottom);
+          g2.FillPath(new TextureBrush(_startformbottom), gpybottom);
         }
 
         matrix.RotateAt(rot, spot);
         g2.Transform = matrix;
         if (_radioButtonBottom.Checked || _radioButtonBoth.Checked)
         {
-          g2.FillPath(texBrushbottom, gpybottom);
+          g2.FillPath(new TextureBrush(_startformbottom), gpybottom);
         }
         else
         {
-          g2.FillPath(texBrushtop, gpytop);
+          g2.FillPath(new TextureBrush(_startformtop), gpytop);
         }
       }
       Pen redpen = new Pen(Color.Black, 3.0f);
@@ -361,7 +361,12 @@ namespace Lamination_PRO
 
      Bitmap im = DrawClip(_board[_gen]);
 
-      if(_cbFlip.Checked) im.RotateFlip(RotateFlipType.Rotate180FlipX);
+      // Flips are made on copies: Mono's libgdiplus ignores a flip of a bitmap that has been drawn on.
+      if(_cbFlip.Checked)
+        {
+        im = (Bitmap)im.Clone();
+        im.RotateFlip(RotateFlipType.Rotate180FlipX);
+        }
 
       
       int h = Convert.ToInt16(_upDownClip.Value * PixelFactor);
@@ -416,6 +421,7 @@ namespace Lamination_PRO
       }
 
       // The second half is filled with the flipped strip so the pattern mirrors across the mitre.
+      im = (Bitmap)im.Clone();
       im.RotateFlip(RotateFlipType.Rotate180FlipX);
 
       Point[] points1 =             {
