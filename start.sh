@@ -1,5 +1,5 @@
 #!/bin/sh
-# Builds and starts Lamination PRO under Mono: ./start.sh [file.lam]
+# Builds and starts the program under Mono: ./start.sh [file.lam]
 # Builds and starts the stand-ins in stubs/ too (user32, the companion program, the help viewer)
 # and, as root with cups and cups-pdf installed, sets up a PDF printer (pages land in ~/PDF).
 set -e

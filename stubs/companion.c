@@ -1,4 +1,4 @@
-/* Stand-in for the companion program (WOODTurner PRO): a top-level X window titled
+/* Stand-in for the companion program: a top-level X window titled
    "Export - WOODTurner PRO" that waits for the LAMPRO_COPYDATA property libuser32.so's
    SendMessage sets on it, prints the four NUL-separated fields to stdout, and keeps running. */
 #include <stdio.h>
