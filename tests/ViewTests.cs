@@ -180,6 +180,12 @@ namespace LaminationPro.Tests
 			{
 				Click(form, "_menuItem1StGen");
 				Click(form, "_menuItemDisc");
+				// The wedges make a ring round the middle: a circle through it is coloured nearly all round.
+				int coloured = 0;
+				for (double a = 0; a < 2 * Math.PI; a += Math.PI / 36)
+					if (!Black(Picture(form).GetPixel(400 + (int)(90 * Math.Cos(a)), 300 + (int)(90 * Math.Sin(a)))))
+						coloured++;
+				Assert.True(coloured > 60, coloured + " of 72");
 				CheckBox clip = Access.Get<CheckBox>(form, "_checkBoxClippingRegion");
 				clip.Checked = true;
 				Access.Call(form, "checkBoxClippingRegion_Click", clip, EventArgs.Empty);
@@ -253,6 +259,9 @@ namespace LaminationPro.Tests
 				Assert.Equal("7.92\" (201mm)", Text(form, "_labelHoutside"));
 				Access.Get<NumericUpDown>(form, "_upDownFrame").Value = 6;
 				Assert.Equal("6.65\" (169mm)", Text(form, "_labelHoutside"));
+				string frame = Rows(form);
+				Access.Get<CheckBox>(form, "_cbFlip").Checked = true;
+				Assert.NotEqual(frame, Rows(form));
 			}
 		}
 
@@ -267,6 +276,9 @@ namespace LaminationPro.Tests
 				Assert.NotEqual(generation, Rows(form));
 				Assert.Equal("(3.175mm)", Text(form, "_lblSWwidth"));
 				Assert.False(Black(Picture(form).GetPixel(100, 300)));
+				string flipped = Rows(form);
+				Access.Get<CheckBox>(form, "_cbSwFlip").Checked = false;
+				Assert.NotEqual(flipped, Rows(form));
 
 				Access.Get<CheckBox>(form, "_cbSwShowKerfs").Checked = true;
 				// The centre cut, 1/8" wide, runs along the middle.
