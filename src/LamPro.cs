@@ -1269,17 +1269,7 @@ namespace Lamination_PRO{
 		}
 		private void LoadWidths(){
 			_comboBoxCutWidth.Items.Clear();
-			if(_isMetric){
-				_comboBoxCutWidth.Items.AddRange(new object[] {"6mm", "8mm", "10mm", "12mm", "14mm", "16mm", "18mm", "20mm", "24mm", "28mm",
-					"32mm", "36mm", "40mm", "45mm", "50mm", "55mm", "60mm", "65mm", "70mm", "75mm",
-					"80mm", "85mm", "90mm", "95mm", "100mm", "105mm", "110mm"});
-			} else {
-				_comboBoxCutWidth.Items.AddRange(new object[] {"1/4\"", "5/16\"", "3/8\"", "7/16\"", "1/2\"", "9/16\"", "5/8\"", "11/16\"", "3/4\"", "13/16\"",
-					"7/8\"", "15/16\"", "1\"", "1-1/8\"", "1-1/4\"", "1-3/8\"", "1-1/2\"", "1-5/8\"",
-					"1-3/4\"", "1-7/8\"", "2\"", "2-1/8\"", "2-1/4\"", "2-3/8\"", "2-1/2\"", "2-5/8\"",
-					"2-3/4\"", "2-7/8\"", "3\"", "3-1/8\"", "3-1/4\"", "3-3/8\"", "3-1/2\"", "3-5/8\"",
-					"3-3/4\"", "3-7/8\"", "4\""});
-			}
+			_comboBoxCutWidth.Items.AddRange(_isMetric ? Wizard.MetricWidths : Wizard.InchWidths);
 		}
 		/// <summary>
 		/// Reads a value the Options dialog keeps. Unlike Form1's, a missing key gives defaultValue
