@@ -762,6 +762,8 @@ namespace Lamination_PRO
       {
       try
         {
+        // Mono's preview leaves its own controller on the document; print and preview each set a plain one.
+        _printDoc.PrintController = new StandardPrintController();
         _ppDialog.Document = _printDoc;
         _ppDialog.ShowDialog();
         }
@@ -774,7 +776,11 @@ namespace Lamination_PRO
     private void menuItemPrint_Click(object sender, EventArgs e)
       {
       _printDialog.Document = _printDoc;
-      if(_printDialog.ShowDialog() == DialogResult.OK) _printDoc.Print();
+      if(_printDialog.ShowDialog() == DialogResult.OK)
+        {
+        _printDoc.PrintController = new StandardPrintController();
+        _printDoc.Print();
+        }
       }
 
     private void bExportImage_Click(object sender, EventArgs e)
@@ -818,11 +824,13 @@ namespace Lamination_PRO
         {
         instructions.AppendLine();
         instructions.AppendLine("To make the " + GetGenerationString(g) + " Generation:");
+        // With MoreThanZero off the angles are shown from 90 degrees, as the options say.
+        int cutAngle = _moreThanZero ? _angle[g] : 90 - _angle[g];
         if(g == 1)
-          instructions.AppendLine("\t" + "Cut the laminated board into " + _dispCutWidth + " strips at " + _angle[1] + " degrees.");
+          instructions.AppendLine("\t" + "Cut the laminated board into " + _dispCutWidth + " strips at " + cutAngle + " degrees.");
         else
           {
-          instructions.AppendLine("\t" + "Cut the " + GetGenerationString(g - 1) + " generation board at " + _angle[g] + " degrees.  Cut through the centers of ");
+          instructions.AppendLine("\t" + "Cut the " + GetGenerationString(g - 1) + " generation board at " + cutAngle + " degrees.  Cut through the centers of ");
           instructions.AppendLine("\t" + DeclineInclineText(g));
           }
         instructions.AppendLine("\t" + FlipFlopText(g));

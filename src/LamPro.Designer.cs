@@ -2376,8 +2376,10 @@ namespace Lamination_PRO
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
-		protected override void Dispose(bool disposing){
-			if(disposing && components != null){
+		protected override void Dispose(bool disposing)
+		{
+			if(disposing && components != null)
+			{
 				components.Dispose();
 			}
 			base.Dispose(disposing);

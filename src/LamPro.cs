@@ -809,7 +809,6 @@ namespace Lamination_PRO{
 			g.Dispose();
 			return map;	
 		}
-		// ---- state (issue 4) ----
 		private int _gen;
 		private int _thisGen;
 		private int[] _angle = {30, 30, 30, 30, 30};
@@ -1180,7 +1179,7 @@ namespace Lamination_PRO{
 		private void _label18_Click(object sender, EventArgs e){
 		}
 		/// <summary>
-		/// Passes the strips in unless this is the first run. On OK the board is taken back and
+		/// Passes the strips in; on the first run the wizard gives defaults to rows with no species. On OK the board is taken back and
 		/// shown; Add strip or Delete strip close the wizard with Cancel, and that dialog runs and
 		/// reopens the wizard.
 		/// </summary>
@@ -1191,12 +1190,10 @@ namespace Lamination_PRO{
 			wizard.numstrips = Numstrips;
 			wizard.symmetrical = _symmetrical;
 			wizard.editmode = true;
-			if(!Firsttime){
-				for(int i=0; i<Numstrips; i++){
-					wizard.stripwidth[i] = Stripwidth[i];
-					wizard.species[i] = Species[i];
-					wizard.rotate[i] = Rotate[i];
-				}
+			for(int i=0; i<Numstrips; i++){
+				wizard.stripwidth[i] = Stripwidth[i];
+				wizard.species[i] = Species[i];
+				wizard.rotate[i] = Rotate[i];
 			}
 			if(wizard.ShowDialog(this) == DialogResult.OK){
 				Numstrips = wizard.numstrips;

@@ -7,7 +7,7 @@ namespace Lamination_PRO{
 	/// <summary>
 	/// One row per strip, top to bottom: a species (an image file of the Species folder), a width
 	/// from the inch or metric list and a rotate box. The caller sets numstrips, IsMetric, firsttime
-	/// and, unless firsttime, the strip arrays before ShowDialog; on OK the arrays hold the choices.
+	/// and the strip arrays before ShowDialog; on OK the arrays hold the choices.
 	/// Add strip and Delete strip close the wizard with Cancel and set addstrip or deletestrip, so
 	/// the caller can run that dialog and reopen the wizard.
 	/// </summary>
@@ -122,9 +122,10 @@ namespace Lamination_PRO{
 		}
 
 		/// <summary>
-		/// Shows numstrips rows. On the first run the arrays are empty, so the rows get different
-		/// species (not blank.jpg) and a common width. A value missing from a list (a width in
-		/// the other units, a species file not in the folder) is added to the list so it is kept.
+		/// Shows numstrips rows. On the first run a row with no species yet gets a species of its
+		/// own (not blank.jpg) and a common width; a strip added there stays blank. A value missing
+		/// from a list (a width in the other units, a species file not in the folder) is added to
+		/// the list so it is kept.
 		/// </summary>
 		private void Wizard_Load(object sender, EventArgs e){
 			string[] files = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Species"), "*.jpg");
@@ -140,7 +141,7 @@ namespace Lamination_PRO{
 				_labelStrip[i].Visible = _comboSpecies[i].Visible = _comboWidth[i].Visible = _checkRotate[i].Visible = i < numstrips;
 			}
 			for(int i=0; i<numstrips; i++){
-				if(firsttime){
+				if(firsttime && species[i] == null){
 					species[i] = woods[i % woods.Length];
 					stripwidth[i] = IsMetric ? "18mm" : "3/4\"";
 					rotate[i] = false;

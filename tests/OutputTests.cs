@@ -55,6 +55,18 @@ namespace LaminationPro.Tests
 		}
 
 		[Fact]
+		public void InstructionsShowTheCutAnglesFrom90DegreesWhenTheOptionsSaySo()
+		{
+			using (LamPro form = Board.Open())
+			{
+				Access.Get<MenuItem>(form, "_menuItem1StGen").PerformClick();
+				Access.Set(form, "_moreThanZero", false);
+
+				Assert.Contains("strips at 60 degrees.", (string)Access.Call(form, "CreateInstructions"));
+			}
+		}
+
+		[Fact]
 		public void PrintedPageShowsTheDrawingAndTheInstructions()
 		{
 			using (LamPro form = Board.Open())

@@ -319,14 +319,16 @@ namespace LaminationPro.Tests
 			}
 		}
 
-		[Fact]
-		public void TheWizardAddsAStripWhereTheAddStripDialogSays()
+		/// <summary>
+		/// Runs start, whose dialogs are modal: a timer on this thread answers each dialog as it
+		/// opens with the next step.
+		/// </summary>
+		private static void AnswerDialogs(Action start, params Action<Form>[] steps)
 		{
-			using (LamPro form = Board.Open())
 			using (Timer timer = new Timer())
 			{
-				// The dialogs are modal; a timer on this thread answers each one as it opens.
 				int step = 0;
+				Form answered = null;
 				timer.Interval = 100;
 				timer.Tick += delegate
 				{
@@ -334,32 +336,60 @@ namespace LaminationPro.Tests
 					foreach (Form f in Application.OpenForms)
 						if (f.Visible)
 							open = f;
-					if (step == 0 && open is Wizard)
+					if (open != null && open != answered && step < steps.Length)
 					{
-						step++;
-						Access.Call(open, "buttonAdd_Click", null, EventArgs.Empty);
-					}
-					else if (step == 1 && open is AddNewStrip)
-					{
-						step++;
-						((AddNewStrip)open).Position = 1;
-						Access.Get<Button>(open, "_buttonLk").PerformClick();
-					}
-					else if (step == 2 && open is Wizard)
-					{
-						step++;
-						Access.Get<ComboBox[]>(open, "_comboWidth")[1].SelectedIndex = 0;
-						Access.Call(open, "buttonOk_Click", null, EventArgs.Empty);
+						answered = open;
+						steps[step++](open);
 					}
 				};
 				timer.Start();
-				Access.Call(form, "buttonWizard_Click", null, EventArgs.Empty);
+				start();
 				timer.Stop();
+				Assert.Equal(steps.Length, step);
+			}
+		}
+
+		/// <summary>Adds a strip after the 1st, then gives the new strip the first width and OKs.</summary>
+		private static void AddAfterTheFirstStrip(Action start)
+		{
+			AnswerDialogs(start,
+				wizard => Access.Call(wizard, "buttonAdd_Click", null, EventArgs.Empty),
+				add =>
+				{
+					((AddNewStrip)add).Position = 1;
+					Access.Get<Button>(add, "_buttonLk").PerformClick();
+				},
+				wizard =>
+				{
+					Assert.IsType<Wizard>(wizard);
+					Access.Get<ComboBox[]>(wizard, "_comboWidth")[1].SelectedIndex = 0;
+					Access.Call(wizard, "buttonOk_Click", null, EventArgs.Empty);
+				});
+		}
+
+		[Fact]
+		public void TheWizardAddsAStripWhereTheAddStripDialogSays()
+		{
+			using (LamPro form = Board.Open())
+			{
+				AddAfterTheFirstStrip(() => Access.Call(form, "buttonWizard_Click", null, EventArgs.Empty));
 
 				Assert.Equal(6, Access.Get<int>(form, "Numstrips"));
 				string[] species = Access.Get<string[]>(form, "Species");
 				Assert.Equal(new[] { "Maple.jpg", "blank.jpg", "Walnut.jpg", "Padauk.jpg" }, new[] { species[0], species[1], species[2], species[3] });
 				Assert.Equal("1/4\"", Access.Get<string[]>(form, "Stripwidth")[2]);
+			}
+		}
+
+		[Fact]
+		public void AStripAddedInTheFirstWizardStaysBlankAmongTheDefaults()
+		{
+			using (LamPro form = Board.Open())
+			{
+				AddAfterTheFirstStrip(() => Access.Call(form, "menuItemNew_Click", null, EventArgs.Empty));
+
+				string[] species = Access.Get<string[]>(form, "Species");
+				Assert.Equal(new[] { "Cherry.jpg", "blank.jpg", "Maple.jpg" }, new[] { species[0], species[1], species[2] });
 			}
 		}
 	}
