@@ -28,8 +28,6 @@ namespace Lamination_PRO{
 			ShowGenerationControls();
 			_programIsChangingControls = false;
 			Firsttime = true;
-			// The first wizard gives its defaults to the strips that have no species.
-			Array.Clear(Species, 0, Species.Length);
 			Numstrips = 5;
 			_symmetrical = false;
 			ShowWizard();

@@ -890,14 +890,15 @@ namespace Lamination_PRO{
 		}
 		/// <summary>
 		/// The drawing fills the window beside the details panel, between the toolbar and the
-		/// status bar. A minimized window has no area to draw in.
+		/// status bar. A minimized window has no area to draw in; a window narrower than the panel
+		/// still draws a pixel wide, and the southwest view needs half the height to be a pixel.
 		/// </summary>
 		private void LamPro_Resize(object sender, EventArgs e){
 			if(WindowState == FormWindowState.Minimized){
 				return;
 			}
-			_windowW = ClientSize.Width - _groupBoxDetails.Width;
-			_windowH = ClientSize.Height - _toolBar.Height - _statusBar1.Height;
+			_windowW = Math.Max(1, ClientSize.Width - _groupBoxDetails.Width);
+			_windowH = Math.Max(2, ClientSize.Height - _toolBar.Height - _statusBar1.Height);
 			if(!Firsttime){
 				SelectGen();
 			}
@@ -1179,9 +1180,9 @@ namespace Lamination_PRO{
 		private void _label18_Click(object sender, EventArgs e){
 		}
 		/// <summary>
-		/// Passes the strips in; on the first run the wizard gives defaults to rows with no species. On OK the board is taken back and
-		/// shown; Add strip or Delete strip close the wizard with Cancel, and that dialog runs and
-		/// reopens the wizard.
+		/// Passes the strips in; on the first run the wizard gives its defaults to all but a strip
+		/// just added. On OK the board is taken back and shown; Add strip or Delete strip close the
+		/// wizard with Cancel, and that dialog runs and reopens the wizard.
 		/// </summary>
 		private void ShowWizard(){
 			Wizard wizard = new Wizard();

@@ -70,14 +70,14 @@ namespace Lamination_PRO{
 			_labelW.Size = new Size(150, 18);
 			_labelW.Text = "Drawing &width (pixels):";
 			_upDownW.Maximum = int.MaxValue;
-			_upDownW.Minimum = int.MinValue;
+			_upDownW.Minimum = 1;
 			_upDownW.Location = new Point(170, 160);
 			_upDownW.Size = new Size(80, 20);
 			_labelH.Location = new Point(12, 193);
 			_labelH.Size = new Size(150, 18);
 			_labelH.Text = "Drawing &height (pixels):";
 			_upDownH.Maximum = int.MaxValue;
-			_upDownH.Minimum = int.MinValue;
+			_upDownH.Minimum = 2;
 			_upDownH.Location = new Point(170, 190);
 			_upDownH.Size = new Size(80, 20);
 			_buttonOk.DialogResult = DialogResult.OK;

@@ -122,10 +122,9 @@ namespace Lamination_PRO{
 		}
 
 		/// <summary>
-		/// Shows numstrips rows. On the first run a row with no species yet gets a species of its
-		/// own (not blank.jpg) and a common width; a strip added there stays blank. A value missing
-		/// from a list (a width in the other units, a species file not in the folder) is added to
-		/// the list so it is kept.
+		/// Shows numstrips rows. On the first run every row but a strip just added (blank.jpg) gets
+		/// a species of its own and a common width. A value missing from a list (a width in the
+		/// other units, a species file not in the folder) is added to the list so it is kept.
 		/// </summary>
 		private void Wizard_Load(object sender, EventArgs e){
 			string[] files = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Species"), "*.jpg");
@@ -141,7 +140,7 @@ namespace Lamination_PRO{
 				_labelStrip[i].Visible = _comboSpecies[i].Visible = _comboWidth[i].Visible = _checkRotate[i].Visible = i < numstrips;
 			}
 			for(int i=0; i<numstrips; i++){
-				if(firsttime && species[i] == null){
+				if(firsttime && species[i] != "blank.jpg"){
 					species[i] = woods[i % woods.Length];
 					stripwidth[i] = IsMetric ? "18mm" : "3/4\"";
 					rotate[i] = false;
