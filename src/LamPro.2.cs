@@ -739,7 +739,7 @@ namespace Lamination_PRO
         _kerfInInches = optionsForm.KerfInInches;
         // Stored as Form1 stores them, and read back at start: RegistryKey.SetValue keeps a bool
         // as "True" or "False".
-        Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO");
+        Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RegistryKeyName);
         regkey.SetValue("MoreThanZero", _moreThanZero.ToString());
         regkey.SetValue("Metric", _isMetric);
         regkey.SetValue("Kerf", _kerfInInches);

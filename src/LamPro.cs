@@ -853,6 +853,8 @@ namespace Lamination_PRO{
 		private string _kerfInInches = "1/8\"";
 		private bool _symmetrical;
 		private string _lamNotes = "";
+		/// <summary>The options and the recent files are kept under this key of HKEY_CURRENT_USER.</summary>
+		internal const string RegistryKeyName = @"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO";
 
 		public LamPro(){
 			InitializeComponent();
@@ -1274,7 +1276,7 @@ namespace Lamination_PRO{
 		/// too, so a first start keeps a 1/8" kerf rather than an empty one.
 		/// </summary>
 		private string ReadRK(string keyName, string defaultValue){
-			using(Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO", false)){
+			using(Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(RegistryKeyName, false)){
 				return key == null ? defaultValue : key.GetValue(keyName, defaultValue).ToString();
 			}
 		}

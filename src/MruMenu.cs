@@ -12,7 +12,6 @@ namespace Lamination_PRO{
 	/// </summary>
 	public class MruMenu{
 		private const int MaxFiles = 4;
-		private const string KeyName = @"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO";
 		private readonly MenuItem _menu;
 		private readonly IMruClient _client;
 		private readonly List<string> _files = new List<string>();
@@ -20,7 +19,7 @@ namespace Lamination_PRO{
 		public MruMenu(MenuItem menu, IMruClient client){
 			_menu = menu;
 			_client = client;
-			using(RegistryKey key = Registry.CurrentUser.OpenSubKey(KeyName)){
+			using(RegistryKey key = Registry.CurrentUser.OpenSubKey(LamPro.RegistryKeyName)){
 				for(int i = 1; key != null && i <= MaxFiles; i++){
 					string fileName = key.GetValue("MRU" + i) as string;
 					if(!string.IsNullOrEmpty(fileName)){
@@ -53,7 +52,7 @@ namespace Lamination_PRO{
 			_client.OpenMruFile(fileName);
 		}
 		private void SaveFiles(){
-			using(RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyName)){
+			using(RegistryKey key = Registry.CurrentUser.CreateSubKey(LamPro.RegistryKeyName)){
 				for(int i = 1; i <= MaxFiles; i++){
 					if(i <= _files.Count){
 						key.SetValue("MRU" + i, _files[i - 1]);
