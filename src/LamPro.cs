@@ -1004,6 +1004,12 @@ namespace Lamination_PRO{
 				PixelFactor -= 5;
 				Calculations();
 			}
+			SetZoomButtons();
+		}
+		/// <summary>
+		/// Zoom goes no further in than 97 pixels per inch, nor further out than 22.
+		/// </summary>
+		private void SetZoomButtons(){
 			_menuItemZoomIn.Enabled = _btnZoomIn.Enabled = PixelFactor <= 95;
 			_menuItemZoomOut.Enabled = _btnZoomOut.Enabled = PixelFactor >= 25;
 		}
@@ -1112,8 +1118,7 @@ namespace Lamination_PRO{
 				return;
 			}
 			PixelFactor += 5;
-			_menuItemZoomIn.Enabled = _btnZoomIn.Enabled = PixelFactor <= 95;
-			_menuItemZoomOut.Enabled = _btnZoomOut.Enabled = true;
+			SetZoomButtons();
 			Calculations();
 			SelectGen();
 		}
@@ -1123,8 +1128,7 @@ namespace Lamination_PRO{
 				return;
 			}
 			PixelFactor -= 5;
-			_menuItemZoomOut.Enabled = _btnZoomOut.Enabled = PixelFactor >= 25;
-			_menuItemZoomIn.Enabled = _btnZoomIn.Enabled = true;
+			SetZoomButtons();
 			Calculations();
 			SelectGen();
 		}
