@@ -661,7 +661,7 @@ namespace Lamination_PRO
             // menuItemExit
             // 
             this.menuItemExit.Index = 11;
-            this.menuItemExit.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
+            this.menuItemExit.Shortcut = System.Windows.Forms.Shortcut.CtrlQ;
             this.menuItemExit.Text = "E&xit";
             this.menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
             // 

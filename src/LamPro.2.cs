@@ -27,8 +27,8 @@ namespace Lamination_PRO
       // Half the segment angle: each radial line leans by this from vertical. Example: 12 segments
       // give 15 degrees.
       float rot = (float)360.0 / segments / 2;
-      // Integer division of blockunit by 4 first; a unit under 4 pixels divides by zero.
-      double nRu = _windowW / (blockunit / 4);
+      // Integer division of blockunit by 4 first; a unit under 4 pixels counts as 4.
+      double nRu = _windowW / Math.Max(1, blockunit / 4);
       int ix = -blockunit * 2, startx = -blockunit;
 
       int counter = 0;
@@ -53,6 +53,7 @@ namespace Lamination_PRO
         // at startx.
         g.TranslateTransform(startx, _windowH / 2);
         g.DrawLine(p, 0, -600, 0, 1200);
+        matrix.Dispose();
         startx = startx + blockunit;
        }
 
@@ -66,6 +67,7 @@ namespace Lamination_PRO
         g.Transform = matrix;
         g.TranslateTransform(ix, _windowH / 2);
         g.DrawLine(p, 0, -600, 0, 1200);
+        matrix.Dispose();
         ix = ix + blockunit;
        }
 
@@ -119,6 +121,10 @@ namespace Lamination_PRO
 
       _currentjpg = jpg;
       g.Dispose();
+      p.Dispose();
+      redpen.Dispose();
+      lb.Dispose();
+      sansserifFont.Dispose();
       return jpg;
       }
 
@@ -213,22 +219,22 @@ namespace Lamination_PRO
         g2.Transform = matrix;
         if (_radioButtonTop.Checked || _radioButtonBoth.Checked)
         {
-          g2.FillPath(new TextureBrush(_startformtop), gpytop);
+          using (TextureBrush top = new TextureBrush(_startformtop)) g2.FillPath(top, gpytop);
         }
         else
         {
-          g2.FillPath(new TextureBrush(_startformbottom), gpybottom);
+          using (TextureBrush bottom = new TextureBrush(_startformbottom)) g2.FillPath(bottom, gpybottom);
         }
 
         matrix.RotateAt(rot, spot);
         g2.Transform = matrix;
         if (_radioButtonBottom.Checked || _radioButtonBoth.Checked)
         {
-          g2.FillPath(new TextureBrush(_startformbottom), gpybottom);
+          using (TextureBrush bottom = new TextureBrush(_startformbottom)) g2.FillPath(bottom, gpybottom);
         }
         else
         {
-          g2.FillPath(new TextureBrush(_startformtop), gpytop);
+          using (TextureBrush top = new TextureBrush(_startformtop)) g2.FillPath(top, gpytop);
         }
       }
       Pen redpen = new Pen(Color.Black, 3.0f);
@@ -251,6 +257,11 @@ namespace Lamination_PRO
       g1.Dispose();
       g.Dispose();
       g2.Dispose();
+      firstjpgstream.Dispose();
+      secondjpgstream.Dispose();
+      board.Dispose();
+      _startformtop.Dispose();
+      _startformbottom.Dispose();
       return jpg;
       }
 
@@ -488,9 +499,7 @@ namespace Lamination_PRO
           outfile = _saveFileDialog.FileName;
           FileInfo fi = new FileInfo(outfile);
 
-          // Same as the export below: OpenOrCreate keeps any tail of a longer existing file after
-          // the new JPEG.
-          System.IO.FileStream f = new FileStream(outfile, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+          System.IO.FileStream f = new FileStream(outfile, FileMode.Create, FileAccess.ReadWrite);
           
           bt.Save(f, ImageFormat.Jpeg);
           
@@ -498,6 +507,7 @@ namespace Lamination_PRO
           f.Close();
           
         }
+        gr.Dispose();
       }
       else // disc
       {
@@ -522,7 +532,7 @@ namespace Lamination_PRO
           outfile = _saveFileDialog.FileName;
           FileInfo fi = new FileInfo(outfile);
 
-          System.IO.FileStream f = new FileStream(outfile, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+          System.IO.FileStream f = new FileStream(outfile, FileMode.Create, FileAccess.ReadWrite);
 
           bt.Save(f, ImageFormat.Jpeg);
 
@@ -556,13 +566,13 @@ namespace Lamination_PRO
         gr.DrawImage(im, -im.Width / 2, -im.Height / 2, im.Width, im.Height);
 
 
-        // OpenOrCreate does not truncate, so a shorter image written over a longer older file
-        // leaves trailing bytes of the old file.
-        FileStream f = new FileStream(_exportfile, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+        FileStream f = new FileStream(_exportfile, FileMode.Create, FileAccess.ReadWrite);
 
         bt.Save(f, ImageFormat.Bmp);
 
         f.Close();
+        gr.Dispose();
+        bt.Dispose();
       }
       else
       {
@@ -582,11 +592,13 @@ namespace Lamination_PRO
         gr.DrawImage(im, -width / 2, -im.Height / 2, im.Width, im.Height);
 
 
-        FileStream f = new FileStream(_exportfile, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+        FileStream f = new FileStream(_exportfile, FileMode.Create, FileAccess.ReadWrite);
 
         bt.Save(f, ImageFormat.Bmp);
 
         f.Close();
+        gr.Dispose();
+        bt.Dispose();
       }
 
        // The callback records the first window whose title holds the WOODTurner PRO suffix; a zero
@@ -630,7 +642,6 @@ namespace Lamination_PRO
         // The length counts the terminating null added by the ANSI marshalling, so the receiver
         // gets the last field's terminator too.
         cds.CbData = filepath.Length + 1;
-        cds.LpData = Marshal.AllocCoTaskMem(filepath.Length);
         cds.LpData = Marshal.StringToCoTaskMemAnsi(filepath);
 
 

@@ -379,7 +379,7 @@ namespace Lamination_PRO
 			// _menuItemExit
 			// 
 			_menuItemExit.Index = 13;
-			_menuItemExit.Shortcut = System.Windows.Forms.Shortcut.CtrlX;
+			_menuItemExit.Shortcut = System.Windows.Forms.Shortcut.CtrlQ;
 			_menuItemExit.Text = "E&xit";
 			this._menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
 			// 

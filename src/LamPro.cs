@@ -85,6 +85,8 @@ namespace Lamination_PRO{
 			// starts from an unshifted frame.
 			_framecounter = 0;
 			_frameoffset = 0;
+			_buttonShiftLeft.Enabled = true;
+			_buttonShiftRight.Enabled = true;
 			if(_programIsChangingControls){
 				return;
 			}
@@ -559,6 +561,12 @@ namespace Lamination_PRO{
 				}
 				_currentjpg = drawarea;
 				g.Dispose();
+				gz.Dispose();
+				gb.Dispose();
+				gc.Dispose();
+				video_strip_area.Dispose();
+				ysc_area.Dispose();
+				lasts.Dispose();
 				return drawarea;
 			}
 			// Kerf version
@@ -622,6 +630,8 @@ namespace Lamination_PRO{
 						g.TranslateTransform((_windowW/2 - texb.Image.Width/2), size);
 						g.FillRectangle(texb, 0, 0, _windowW, Strippixels[i]);
 						g.ResetTransform();
+						texb.Dispose();
+						image.Dispose();
 						size = size + Strippixels[i];
 					}
 				}
@@ -698,6 +708,10 @@ namespace Lamination_PRO{
 			_board[_gen] = checker;
 			ga.Dispose();
 			gb.Dispose();
+			im1.Dispose();
+			im2.Dispose();
+			txb.Dispose();
+			p.Dispose();
 			return checker;
 		}
 		//===============================================
@@ -749,10 +763,10 @@ namespace Lamination_PRO{
 			g.DrawImage(im, 0, 0, im.Width, _windowH);		// Our composite image.
 			// _gen < 4 is required, because the loop reads Decline and _angle at _gen + 1.
 			if(_menuItemDetails.Checked && _gen < 4 && !_btnSlide.Pushed && !_btnSlideFlip.Pushed && !_btnFrame.Pushed && !_btnSw.Pushed) {
-				int initially = _windowW/(ru);
 				if(ru < 2){
 					ru = 2; //Handling STRANGE condition. When GEN <= cut width causes problems in ZOOM.
 				}
+				int initially = _windowW/(ru);
 				// The first cut starts three quarters of a unit left of the origin, or right of it
 				// for incline. For a 100 px unit that is -75 or 75.
 				int eff = ru/4 - ru;
@@ -909,7 +923,8 @@ namespace Lamination_PRO{
 		/// Pixel sizes at the current zoom and the figures in inches. RUpixels[0] is the cut width;
 		/// a generation repeats every two of its strips, so RUpixels[1] is twice the cut width, and
 		/// each later strip is GenStripWidth of the strip before at that generation's angle.
-		/// Convert.ToInt16 rounds to the nearest whole pixel.
+		/// Convert.ToInt16 rounds to the nearest whole pixel; a repeating unit keeps at least 2 pixels,
+		/// so steep angles at a small zoom still leave strips a pixel wide to draw.
 		/// </summary>
 		private void Calculations(){
 			RUpixels[0] = System.Convert.ToInt16(_getTheWidth.TheWidth(_dispCutWidth, PixelFactor));
@@ -918,7 +933,7 @@ namespace Lamination_PRO{
 			Ru[0] = _getTheWidth.TheWidth(_dispCutWidth);
 			Ru[1] = Math.Round(Ru[0]*2, 2);
 			for(int g=2; g<5; g++){
-				RUpixels[g] = System.Convert.ToInt16(_trig.GenStripWidth(RUpixels[g - 1]/2, _angle[g]))*2;
+				RUpixels[g] = Math.Max(2, System.Convert.ToInt16(_trig.GenStripWidth(RUpixels[g - 1]/2, _angle[g]))*2);
 				Ru[g] = Math.Round(_trig.GenStripWidth(Ru[g - 1], _angle[g]), 2);
 			}
 			// Each strip cut from the board uses the cut width plus a kerf of board, measured along

@@ -83,6 +83,15 @@ namespace LaminationPro.Tests
 		}
 
 		[Fact]
+		public void CtrlXIsLeftToTheNotesInsteadOfExiting()
+		{
+			using (LamPro form = Board.Open())
+				foreach (MenuItem menu in form.Menu.MenuItems)
+					foreach (MenuItem item in menu.MenuItems)
+						Assert.NotEqual(Shortcut.CtrlX, item.Shortcut);
+		}
+
+		[Fact]
 		public void ChosenRecentFileOpens()
 		{
 			string path = Path.Combine(_dir, "other.lam");

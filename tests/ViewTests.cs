@@ -122,7 +122,20 @@ namespace LaminationPro.Tests
 				// (5/8" + 1/8" kerf) / cos 30 = 0.866" a strip, 2 strips for each of 8 units, 10% more.
 				Assert.Equal(15.2, Access.Get<double[]>(form, "_linealLamElements")[1]);
 				Assert.True(Drawn(form, new Rectangle(20, 40, 120, 40)), "the figure is written at the top left");
+
+				// A 1/4" cut at 85 degrees twice: the 3rd generation's unit rounds to 0 px, drawn as 2.
+				TinyRepeatingUnit(form);
+				Assert.Equal(2, Access.Get<int[]>(form, "RUpixels")[3]);
+				Assert.True(Drawn(form, new Rectangle(20, 0, 120, 40)));
 			}
+		}
+
+		private static void TinyRepeatingUnit(LamPro form)
+		{
+			Access.Get<ComboBox>(form, "_comboBoxCutWidth").SelectedIndex = 0;
+			Access.Get<NumericUpDown>(form, "_upDownAngle2").Value = 85;
+			Access.Get<NumericUpDown>(form, "_upDownAngle3").Value = 85;
+			Click(form, "_menuItem3RdGen");
 		}
 
 		private static int BlackOnTheMiddleRow(LamPro form)
@@ -170,6 +183,11 @@ namespace LaminationPro.Tests
 				Access.Get<NumericUpDown>(form, "_upDownSegments").Value = 12;
 				Assert.Equal("Radial segment angle: 15 degrees", Status(form, "_statusBarSegAngle"));
 				Assert.False(Access.Get<ToolBarButton>(form, "_btnDetails").Visible);
+
+				// A unit under 4 px still gets its cuts marked.
+				TinyRepeatingUnit(form);
+				Click(form, "_menuItemRadial");
+				Assert.Equal(Color.Red.ToArgb(), Picture(form).GetPixel(100, 300).ToArgb());
 			}
 		}
 
