@@ -4322,7 +4322,7 @@ namespace Lamination_PRO
 
         private void Do3rd()
         {
-            if (declineincline[1, 0] && declineincline[1, 1])
+            if (declineincline[2, 0] && declineincline[2, 1])
             {
                 lamR2ndjpg = DrawStrip(angle[2], lam2ndjpg, swidth2nd / 2, swidth1st / 2);
                 lam3rdjpg = DrawGen(angle[2], lamR2ndjpg, swidth2nd / 2);
