@@ -4231,13 +4231,14 @@ namespace Lamination_PRO
         }
 
         /// <summary>
-        /// Called only for Gen 0 to 2, since angle has three slots; Do3rd does not call it. Setting
+        /// Called only for Gen 0 to 2, since angle has three slots; Do3rd does not call it. With
+        /// MoreThanZero off the slider shows the complement, as in trackBarDegrees_Scroll. Setting
         /// trackBarDegrees.Value throws ArgumentOutOfRangeException outside 0 to 89, so angles read
-        /// from a file must stay in that range.
+        /// from a file must keep the slider in that range.
         /// </summary>
         private void DoAngles()
         {
-            trackBarDegrees.Value = angle[Gen];
+            trackBarDegrees.Value = MoreThanZero ? angle[Gen] : 90 - angle[Gen];
             textBoxDegrees.Text = angle[Gen].ToString() + "°";
             if (MoreThanZero)
                 TempAngle = trackBarDegrees.Value;

@@ -46,5 +46,17 @@ namespace LaminationPro.Tests
 					Assert.Equal(Access.Get<int>(form, "swidth2nd") / 2, strip.Width);
 			}
 		}
+
+		[Fact]
+		public void WithAnglesFrom90TheSliderShowsTheComplementAndTheBoxTheAngle()
+		{
+			using (Form1 form = Open())
+			{
+				Access.Set(form, "MoreThanZero", false);
+				Click(form, "menuItemLam");
+				Assert.Equal(60, Access.Get<TrackBar>(form, "trackBarDegrees").Value);
+				Assert.Equal("30°", Access.Get<TextBox>(form, "textBoxDegrees").Text);
+			}
+		}
 	}
 }
