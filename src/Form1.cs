@@ -4685,9 +4685,8 @@ namespace Lamination_PRO
             menuItemLam.PerformClick();
         }
         /// <summary>
-        /// Returns an empty string, not defaultValue, when either key is missing; defaultValue
-        /// applies only when the subkey exists but lacks the value. Callers compare against "True"
-        /// or "False", and an empty string takes their else branch.
+        /// Returns defaultValue when either key is missing or the subkey lacks the value, so a first
+        /// run keeps a 1/8" kerf rather than an empty one.
         /// </summary>
         public string ReadRK(string KeyName, string defaultValue)
         {
@@ -4695,7 +4694,7 @@ namespace Lamination_PRO
             RegistryKey OpenKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\WOODTurner PRO, LLC", false);
             if (OpenKey == null)
             {
-                return string.Empty;
+                return defaultValue;
             }
 
             // Open a subKey as read-only
@@ -4707,7 +4706,7 @@ namespace Lamination_PRO
             // If the RegistrySubKey doesn't exist -> (null)
             if (SubOpenKey == null)
             {
-                return string.Empty;
+                return defaultValue;
             }
             else
             {

@@ -1291,8 +1291,8 @@ namespace Lamination_PRO{
 			_comboBoxCutWidth.Items.AddRange(_isMetric ? Wizard.MetricWidths : Wizard.InchWidths);
 		}
 		/// <summary>
-		/// Reads a value the Options dialog keeps. Unlike Form1's, a missing key gives defaultValue
-		/// too, so a first start keeps a 1/8" kerf rather than an empty one.
+		/// Reads a value the Options dialog keeps. A missing key gives defaultValue too, so a first
+		/// start keeps a 1/8" kerf rather than an empty one.
 		/// </summary>
 		private string ReadRK(string keyName, string defaultValue){
 			using(Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(RegistryKeyName, false)){

@@ -58,5 +58,31 @@ namespace LaminationPro.Tests
 				Assert.Equal("30°", Access.Get<TextBox>(form, "textBoxDegrees").Text);
 			}
 		}
+
+		[Fact]
+		public void WithNoStoredSettingsTheDefaultKerfIsRead()
+		{
+			const string parent = @"SOFTWARE\WOODTurner PRO, LLC", name = "Lamination PRO";
+			string[] names = new string[0];
+			object[] values = new object[0];
+			using (RegistryKey key = Registry.CurrentUser.OpenSubKey(parent + "\\" + name))
+				if (key != null)
+				{
+					names = key.GetValueNames();
+					values = Array.ConvertAll(names, n => key.GetValue(n));
+				}
+			Registry.CurrentUser.DeleteSubKeyTree(parent + "\\" + name, false);
+			try
+			{
+				using (Form1 form = Open())
+					Assert.Equal("1/8\"", form.ReadRK("Kerf", "1/8\""));
+			}
+			finally
+			{
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(parent + "\\" + name))
+					for (int i = 0; i < names.Length; i++)
+						key.SetValue(names[i], values[i]);
+			}
+		}
 	}
 }
