@@ -4666,9 +4666,11 @@ namespace Lamination_PRO
             groupBoxDetails.Enabled = true;
             menuItemLam.Checked = true;
             width = Convert.ToInt16(GetTheWidth.TheWidth(dispCutWidth, pixels));
-            // FindString matches by prefix and returns the first hit.
+            // FindString matches by prefix and returns the first hit; a width not in the list (a
+            // file saved in the other units) leaves the selection as it is.
             int n = comboBoxCutWidth.FindString(dispCutWidth);
-            comboBoxCutWidth.SelectedIndex = n;
+            if (n >= 0)
+                comboBoxCutWidth.SelectedIndex = n;
             menuItemZoomIn.Enabled = true;
             menuItemZoomOut.Enabled = true;
             toolBarButtonZoomIn.Visible = true;

@@ -84,5 +84,29 @@ namespace LaminationPro.Tests
 						key.SetValue(names[i], values[i]);
 			}
 		}
+
+		[Fact]
+		public void AFileInInchesOpensWhileMetricWidthsAreListed()
+		{
+			string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".lam");
+			try
+			{
+				using (Form1 form = Open())
+				{
+					Access.Set(form, "editingFileName", path);
+					Access.Call(form, "Save");
+				}
+				using (Form1 form = Open(true))
+				{
+					Access.Set(form, "editingFileName", path);
+					Access.Call(form, "ReadXMLFile");
+					Assert.Equal("18mm", Access.Get<ComboBox>(form, "comboBoxCutWidth").SelectedItem);
+				}
+			}
+			finally
+			{
+				File.Delete(path);
+			}
+		}
 	}
 }
