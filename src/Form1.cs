@@ -4292,7 +4292,7 @@ namespace Lamination_PRO
             lamRjpg = DrawStrip(angle[0], lamjpg, swidthlam, 0);
             lam1stjpg = DrawGen(angle[0], lamRjpg, swidthlam);
             ShowMyMemoryStream(lam1stjpg);
-            if (slideflip[1, 0] || slideflip[1, 1])
+            if (slideflip[0, 0] || slideflip[0, 1])
                 DrawTheSlide();
             Calculations();
             ShowMyMemoryStream(lam1stjpg);
