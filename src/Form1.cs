@@ -4295,7 +4295,7 @@ namespace Lamination_PRO
             if (slideflip[0, 0] || slideflip[0, 1])
                 DrawTheSlide();
             Calculations();
-            ShowMyMemoryStream(lam1stjpg);
+            ShowMyMemoryStream(currentjpg);
         }
         private void Do2nd()
         {
@@ -4318,7 +4318,7 @@ namespace Lamination_PRO
                 if (slideflip[1, 0] || slideflip[1, 1])
                     DrawTheSlide();
             }
-            ShowMyMemoryStream(lam2ndjpg);
+            ShowMyMemoryStream(currentjpg);
         }
 
         private void Do3rd()
@@ -4337,7 +4337,7 @@ namespace Lamination_PRO
                 if (slideflip[2, 0] || slideflip[2, 1])
                     DrawTheSlide();
             }
-            ShowMyMemoryStream(lam3rdjpg);
+            ShowMyMemoryStream(currentjpg);
         }
 
         /// <summary>
