@@ -4049,7 +4049,7 @@ namespace Lamination_PRO
                     {
                         filename = saveFileDialog.FileName;
                         System.IO.FileInfo fi = new System.IO.FileInfo(filename);
-                        System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+                        System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
                         bmp.Save(fs, ImageFormat.Jpeg);
                         fs.Close();
                     }
@@ -4083,7 +4083,7 @@ namespace Lamination_PRO
                     g.TranslateTransform(SWidth / 2, Height / 2);
                     g.DrawImage(im, -W / 2 + SWidth / 4, -H / 2, W, H);
 
-                    FileStream fs = new FileStream("export.bmp", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                    FileStream fs = new FileStream("export.bmp", FileMode.Create, FileAccess.ReadWrite);
                     bmp.Save(fs, ImageFormat.Bmp);
                     fs.Close();
                 }
