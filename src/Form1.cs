@@ -4117,7 +4117,8 @@ namespace Lamination_PRO
                 cds.dwData = (IntPtr)2; // just a number to identify the data type
                 cds.cbData = sInstructions.Length + 1; // One extra byte for the \0 character
                 cds.lpData = Marshal.AllocCoTaskMem(sInstructions.Length); // return a pointer to an unmanaged block of memory
-                cds.lpData = Marshal.StringToCoTaskMemAnsi(sInstructions); // copy the string to this unmanaged block of memory
+                Marshal.FreeCoTaskMem(cds.lpData); // StringToCoTaskMemAnsi allocates its own block
+                cds.lpData = Marshal.StringToCoTaskMemAnsi(sInstructions); // copy the string to a new unmanaged block of memory
                 IntPtr ptrCopyData = Marshal.AllocCoTaskMem(Marshal.SizeOf(cds)); //return a pointer to an unmanaged block of memory
                 Marshal.StructureToPtr(cds, ptrCopyData, true); // copy the CDS structure to the unmanaged block of memory
 
