@@ -4003,14 +4003,17 @@ namespace Lamination_PRO
 
         /// <summary>
         /// Copies the decoded image into a new Bitmap, so the decoded one can be disposed while the
-        /// picture box keeps its own copy. The source stream stays open and can be decoded again
-        /// later.
+        /// picture box keeps its own copy; the copy it showed before is disposed. The source stream
+        /// stays open and can be decoded again later.
         /// </summary>
         private void ShowMyMemoryStream(Stream ms)
         {
             System.Drawing.Image picture1 = System.Drawing.Image.FromStream(ms);
             Bitmap bitm = new Bitmap(picture1);
+            System.Drawing.Image shown = pictureBox.Image;
             pictureBox.Image = bitm;
+            if (shown != null)
+                shown.Dispose();
             picture1.Dispose();
         }
         #endregion drawing_methods
