@@ -3461,6 +3461,8 @@ namespace Lamination_PRO
                             TextureBrush tbrush = new TextureBrush(im);
                             g.TranslateTransform(0, (H / 2 + center));
                             g.FillRectangle(tbrush, 0, 0, W, strippixels[i]);
+                            tbrush.Dispose();
+                            im.Dispose();
                             g.DrawRectangle(pen2, 0, 0, W, strippixels[i]);
                             center += strippixels[i];
                             g.ResetTransform();
