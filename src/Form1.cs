@@ -2329,9 +2329,9 @@ namespace Lamination_PRO
 
         private void menuItemPageSetup_Click(object sender, System.EventArgs e)
         {
-            oPageSettings = new PageSettings();
+            oPageSettings = printDoc.DefaultPageSettings;
             PageSetupDialog setupDlg = new PageSetupDialog();
-            setupDlg.PageSettings = oPageSettings;
+            setupDlg.Document = printDoc;
             setupDlg.AllowMargins = false;
             setupDlg.AllowOrientation = false;
             setupDlg.AllowPaper = true;
