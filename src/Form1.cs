@@ -4592,8 +4592,8 @@ namespace Lamination_PRO
             {
                 editingFileName = saveFileDialog.FileName;
                 System.IO.FileInfo tempFileInfo = new System.IO.FileInfo(editingFileName);
-                this.Save();
                 shortFileName = Path.GetFileName(editingFileName);
+                this.Save();
             }
         }
 
