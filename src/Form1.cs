@@ -4633,8 +4633,8 @@ namespace Lamination_PRO
         /// <summary>
         /// Reads into the designer-typed tables, so the casts to string, Int16 and bool match the
         /// column types. It expects at most seven Laminate rows, the size of the strip arrays, and
-        /// at least three Generations rows. The Notes row is optional, and a missing one is
-        /// ignored. dispCutWidth ends up with the last generation row's value.
+        /// at least three Generations rows. The Notes row is optional, and a missing one clears the
+        /// notes. dispCutWidth ends up with the last generation row's value.
         /// </summary>
         private void ReadXMLFile()
         {
@@ -4665,6 +4665,8 @@ namespace Lamination_PRO
             }
             catch
             {
+                lamnotes = "";
+                this.textBoxNotes.Text = "";
             }
             dataSetLam.Clear();
 
