@@ -2237,6 +2237,7 @@ namespace Lamination_PRO
             }
             slideflip[0, 0] = false; slideflip[0, 1] = false;
             slideflip[1, 0] = false; slideflip[1, 1] = false;
+            slideflip[2, 0] = false; slideflip[2, 1] = false;
             angle[0] = 30; angle[1] = 35; angle[2] = 35;
             ShowWizard();
             menuItemLam.PerformClick();
