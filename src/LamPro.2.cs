@@ -642,6 +642,9 @@ namespace Lamination_PRO
         // The length counts the terminating null added by the ANSI marshalling, so the receiver
         // gets the last field's terminator too.
         cds.CbData = filepath.Length + 1;
+        cds.LpData = Marshal.AllocCoTaskMem(filepath.Length);
+        // StringToCoTaskMemAnsi allocates its own block, so the one above is freed first.
+        Marshal.FreeCoTaskMem(cds.LpData);
         cds.LpData = Marshal.StringToCoTaskMemAnsi(filepath);
 
 
