@@ -14,7 +14,7 @@ namespace LaminationPro.Tests
 	/// </summary>
 	public class FileTests : IDisposable
 	{
-		private const string KeyName = @"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO";
+		internal const string KeyName = @"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO";
 		private readonly string _dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 		private readonly object[] _mru = new object[4];
 

@@ -62,16 +62,15 @@ namespace LaminationPro.Tests
 		[Fact]
 		public void WithNoStoredSettingsTheDefaultKerfIsRead()
 		{
-			const string parent = @"SOFTWARE\WOODTurner PRO, LLC", name = "Lamination PRO";
 			string[] names = new string[0];
 			object[] values = new object[0];
-			using (RegistryKey key = Registry.CurrentUser.OpenSubKey(parent + "\\" + name))
+			using (RegistryKey key = Registry.CurrentUser.OpenSubKey(FileTests.KeyName))
 				if (key != null)
 				{
 					names = key.GetValueNames();
 					values = Array.ConvertAll(names, n => key.GetValue(n));
 				}
-			Registry.CurrentUser.DeleteSubKeyTree(parent + "\\" + name, false);
+			Registry.CurrentUser.DeleteSubKeyTree(FileTests.KeyName, false);
 			try
 			{
 				using (Form1 form = Open())
@@ -79,7 +78,7 @@ namespace LaminationPro.Tests
 			}
 			finally
 			{
-				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(parent + "\\" + name))
+				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(FileTests.KeyName))
 					for (int i = 0; i < names.Length; i++)
 						key.SetValue(names[i], values[i]);
 			}
