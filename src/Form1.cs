@@ -2319,7 +2319,7 @@ namespace Lamination_PRO
                 regkeyKerf = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\WOODTurner PRO, LLC\Lamination PRO");
                 try
                 {
-                    regkeyKerf.SetValue("Kerf", KerfInInches.ToString());
+                    regkeyKerf.SetValue("Kerf", KerfInInches);
                 }
                 catch { }
                 finally { regkeyKerf.Close(); }
@@ -3072,7 +3072,7 @@ namespace Lamination_PRO
 
             // The laminate line width is kerf plus cut width at the same scale, e.g. 0.125 + 0.625
             // = 0.75.
-            double lamwidth = Convert.ToDouble((GetTheWidth.TheWidth(KerfInInches, 1000) / 1000) + (GetTheWidth.TheWidth(dispCutWidth, 1000) / 1000));
+            double lamwidth = (GetTheWidth.TheWidth(KerfInInches, 1000) / 1000) + (GetTheWidth.TheWidth(dispCutWidth, 1000) / 1000);
             double lamline = Trig.LamLineWidth(lamwidth, angle[0]);
             //if using half RU's
             if (radioButtonHalfRU.Checked)
