@@ -3224,7 +3224,6 @@ namespace Lamination_PRO
 
         private void comboBoxCutWidth_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            int index = comboBoxCutWidth.SelectedIndex;
             dispCutWidth = comboBoxCutWidth.SelectedItem.ToString();
 
             SelectGen(Gen);
@@ -4054,7 +4053,6 @@ namespace Lamination_PRO
                     if (dlgResult == System.Windows.Forms.DialogResult.OK)
                     {
                         filename = saveFileDialog.FileName;
-                        System.IO.FileInfo fi = new System.IO.FileInfo(filename);
                         System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
                         bmp.Save(fs, ImageFormat.Jpeg);
                         fs.Close();
@@ -4369,8 +4367,6 @@ namespace Lamination_PRO
                 angle3 = 90 - angle[2];
             }
 
-            PrinterSettings ptrs = new PrinterSettings();
-
             Font myFont = new Font("Arial", 10);
             Graphics g = e.Graphics;
             int top = e.MarginBounds.Top;
@@ -4592,7 +4588,6 @@ namespace Lamination_PRO
             if (dlgResult == DialogResult.OK)
             {
                 editingFileName = saveFileDialog.FileName;
-                System.IO.FileInfo tempFileInfo = new System.IO.FileInfo(editingFileName);
                 shortFileName = Path.GetFileName(editingFileName);
                 this.Save();
             }
