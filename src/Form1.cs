@@ -4380,9 +4380,9 @@ namespace Lamination_PRO
             remapTable[0].NewColor = Color.White;
 
             Color remapTransColor = Color.FromArgb(0, 0, 0);
-            Color remapGreenColor = Color.FromArgb(20, 20, 20);
+            Color remapTransRangeColor = Color.FromArgb(20, 20, 20);
             ImageAttributes remapImAttr = new ImageAttributes();
-            remapImAttr.SetColorKey(remapTransColor, remapGreenColor, ColorAdjustType.Default);
+            remapImAttr.SetColorKey(remapTransColor, remapTransRangeColor, ColorAdjustType.Default);
             remapImAttr.SetRemapTable(remapTable);
 
             Rectangle imageRect = new Rectangle(e.MarginBounds.Left, 40, 500, 375);
