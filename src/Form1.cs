@@ -4228,10 +4228,10 @@ namespace Lamination_PRO
                 statusBarRUwidth.Text = "Width of repeating unit: " + GetINorMM(RU[Gen]);
 
                 //Calculate the diameter of a ring of repeating units
-                double b = segangle * (Math.PI / 180);
-                decimal c = (Convert.ToDecimal(RU[Gen]) / Convert.ToDecimal(b));
+                double radians = segangle * (Math.PI / 180);
+                decimal diameter = (Convert.ToDecimal(RU[Gen]) / Convert.ToDecimal(radians));
 
-                statusBarOD.Text = "Ring OD: " + GetINorMM(Convert.ToDouble(c));		//in IN or MM
+                statusBarOD.Text = "Ring OD: " + GetINorMM(Convert.ToDouble(diameter));		//in IN or MM
             }
         }
 
