@@ -3448,7 +3448,6 @@ namespace Lamination_PRO
                     totalpixels += strippixels[i];
                 }
                 int center = -(totalpixels / 2 + 1);
-                System.Drawing.Pen pen1 = new System.Drawing.Pen(Color.White, 2);
                 System.Drawing.Pen pen2 = new System.Drawing.Pen(Color.Black, 1);
                 for (int i = 0; i < numstrips; i++)
                 {
@@ -3864,7 +3863,6 @@ namespace Lamination_PRO
                 TextureBrush tbTileBrush = new TextureBrush(imTop);
 
                 //for the bottom
-                GraphicsPath gpBottomPath = (GraphicsPath)gpTilePath.Clone();
                 Image imBottom = Image.FromStream(BottomSegment);
                 Point[] uDrape2 = new Point[3];
                 uDrape2[0] = new Point((W / 2 - x), ((H / 2) + Convert.ToInt16(h1)));
