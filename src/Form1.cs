@@ -3895,12 +3895,12 @@ namespace Lamination_PRO
                     else
                         g.FillPath(tbTileBrush, gpTilePath);
                 }
-                MemoryStream msTop = new MemoryStream();
-                bmp.Save(msTop, ImageFormat.Jpeg);
+                MemoryStream msDisc = new MemoryStream();
+                bmp.Save(msDisc, ImageFormat.Jpeg);
                 g.Dispose();
-                currentjpg = msTop;
-                printjpg = msTop;
-                return msTop;
+                currentjpg = msDisc;
+                printjpg = msDisc;
+                return msDisc;
             }
         }
 
