@@ -597,42 +597,42 @@ namespace Lamination_PRO{
 			Graphics g = Graphics.FromImage(layout);
 			g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 			g.Clear(Color.Black);
-			int smallFetal = 0;
+			int totalHeight = 0;
 			for(int i=0; i<Numstrips; i++){				// First pass, just get total size.
 				Strippixels[i] = System.Convert.ToInt16(_getTheWidth.TheWidth(Stripwidth[i]) * PixelFactor);
-				smallFetal += Strippixels[i];
+				totalHeight += Strippixels[i];
 			}
 			// This starts the stack so it is centred vertically. For example, a height of 600 with
 			// strips totalling 200 px gives 199.
-			int size = _windowH/2 - (smallFetal/2 + 1);		// Because layout is decrementing.
+			int top = _windowH/2 - (totalHeight/2 + 1);		// Because layout is decrementing.
 			Pen bd = new Pen(Color.Black, 1);
 			for(int i=0; i<Numstrips; i++){				// Second pass, one cycle for each species, using the image (scanned) in KnownSpecies.
 				if(Strippixels[i] > 0){
 					_saveFileDialog.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + "Species";
-					string theone = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Species", Species[i]);
+					string speciesFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Species", Species[i]);
 					// A missing species file leaves a white outline and a message box for each
 					// such strip, but the stack still moves on by the strip's height.
-					if(!System.IO.File.Exists(theone)){
+					if(!System.IO.File.Exists(speciesFile)){
 						Pen newpen = new Pen(Color.White, 1);
-						g.DrawRectangle(newpen, 0, size, _windowW, Strippixels[i]);
+						g.DrawRectangle(newpen, 0, top, _windowW, Strippixels[i]);
 						MessageBox.Show("File: " + Species[i] + " not found in the species subdirectory.", "", MessageBoxButtons.OK);
-						size = size + Strippixels[i];
+						top = top + Strippixels[i];
 					} else {
-						Image image = new Bitmap(theone);
+						Image image = new Bitmap(speciesFile);
 						TextureBrush texb = new TextureBrush(image);
 						if(Rotate[i]){
 							texb.RotateTransform(-90 + _angle[1]); //Note (v3.0.1):  This must align to layout assumptions (& see below).
 						}
-						g.FillRectangle(texb, 0, size, _windowW, Strippixels[i]);
-						g.DrawRectangle(bd, 0,size,_windowW, Strippixels[i]);	
+						g.FillRectangle(texb, 0, top, _windowW, Strippixels[i]);
+						g.DrawRectangle(bd, 0,top,_windowW, Strippixels[i]);	
 						// Moving the origin shifts where the texture starts, so the grain is
 						// centred across the width and begins at this strip's top edge.
-						g.TranslateTransform((_windowW/2 - texb.Image.Width/2), size);
+						g.TranslateTransform((_windowW/2 - texb.Image.Width/2), top);
 						g.FillRectangle(texb, 0, 0, _windowW, Strippixels[i]);
 						g.ResetTransform();
 						texb.Dispose();
 						image.Dispose();
-						size = size + Strippixels[i];
+						top = top + Strippixels[i];
 					}
 				}
 			}
