@@ -525,7 +525,7 @@ namespace Lamination_PRO{
 				Bitmap lasts = new Bitmap(_windowW, _windowH/2);
 				Graphics gc = Graphics.FromImage(lasts);
 				// End new (v3.1)
-				int zoom = swc/2 + swWidth/2; //  Center of video strip or center bow tie strip.
+				int stripCenter = swc/2 + swWidth/2; //  Center of video strip or center bow tie strip.
 				g.TranslateTransform(0,_windowH/2);		// center of z0 for the 1st strip.
 				gz.TranslateTransform(0, swWidth/2);
 				// The offset is half the centre cut plus one kerf per strip. For example, swc 40,
@@ -537,7 +537,7 @@ namespace Lamination_PRO{
 				g.DrawImage(lasts, 0, 0, lasts.Width, lasts.Height);
 			
 				for(int i=0; i<_updownSWstrips.Value; i++){
-					gz.DrawImage(_board[_gen], 0, -_board[_gen].Height/2 - zoom, _board[_gen].Width, _board[_gen].Height);
+					gz.DrawImage(_board[_gen], 0, -_board[_gen].Height/2 - stripCenter, _board[_gen].Width, _board[_gen].Height);
 					Image strip = video_strip_area;
 					if(_cbSwFlip.Checked){
 						// Rotate180FlipX mirrors top to bottom. A copy is mirrored: Mono's
@@ -547,7 +547,7 @@ namespace Lamination_PRO{
 					}
 					g.DrawImage(strip, 0, i*swWidth, strip.Width, strip.Height);
 				
-					gz.DrawImage(_board[_gen], 0, -_board[_gen].Height/2 + zoom, _board[_gen].Width, _board[_gen].Height);
+					gz.DrawImage(_board[_gen], 0, -_board[_gen].Height/2 + stripCenter, _board[_gen].Width, _board[_gen].Height);
 					strip = video_strip_area;
 					if(_cbSwFlip.Checked){
 						strip = (Image)video_strip_area.Clone();
@@ -557,7 +557,7 @@ namespace Lamination_PRO{
 					// half a unit out of step with the lower strips drawn at x 0.
 					g.DrawImage(strip, ru/2, -1*(i + 1)*swWidth, strip.Width, strip.Height);
 					g.DrawImage(strip, -ru/2, -1*(i + 1)*swWidth, strip.Width, strip.Height);
-					zoom += swWidth + _kerf;
+					stripCenter += swWidth + _kerf;
 				}
 				_currentjpg = drawarea;
 				g.Dispose();
