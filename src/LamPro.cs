@@ -766,14 +766,14 @@ namespace Lamination_PRO{
 				if(ru < 2){
 					ru = 2; //Handling STRANGE condition. When GEN <= cut width causes problems in ZOOM.
 				}
-				int initially = _windowW/(ru);
+				int unitsAcross = _windowW/(ru);
 				// The first cut starts three quarters of a unit left of the origin, or right of it
 				// for incline. For a 100 px unit that is -75 or 75.
 				int eff = ru/4 - ru;
 				if(!Decline[_gen + 1]){ 
 					eff = eff - (eff*2);
 				}
-				for(int i=0; i< 2*initially; i++){ //Two sets of rectangles only because of STRANGE condition.
+				for(int i=0; i< 2*unitsAcross; i++){ //Two sets of rectangles only because of STRANGE condition.
 					Point rotatePoint = new Point(eff, _windowH/2);
 					System.Drawing.Drawing2D.Matrix m = new System.Drawing.Drawing2D.Matrix();
 					
