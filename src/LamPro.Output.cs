@@ -237,7 +237,7 @@ namespace Lamination_PRO
           using (TextureBrush top = new TextureBrush(_startformtop)) g2.FillPath(top, gpytop);
         }
       }
-      Pen redpen = new Pen(Color.Black, 3.0f);
+      Pen blackpen = new Pen(Color.Black, 3.0f);
       matrix.Reset();
       // Starting half a segment back makes the separator lines fall on the wedge edges rather than
       // their centres.
@@ -250,7 +250,7 @@ namespace Lamination_PRO
         matrix.RotateAt(rot, spot);
         g2.Transform = matrix;
         g2.TranslateTransform(_windowW / 2, _windowH / 2);
-        g2.DrawLine(redpen, 0, 0, 0, 2000);
+        g2.DrawLine(blackpen, 0, 0, 0, 2000);
       }
 
       _currentjpg = jpg;
@@ -459,9 +459,9 @@ namespace Lamination_PRO
         g.FillPath(texBrush1, gpy1);
       }
 
-      Pen redpen = new Pen(Color.Black, 1.0f);
+      Pen blackpen = new Pen(Color.Black, 1.0f);
 
-      g.DrawLine(redpen, System.Convert.ToInt16(distance)-dy, _windowH/2-(h)/2, 
+      g.DrawLine(blackpen, System.Convert.ToInt16(distance)-dy, _windowH/2-(h)/2, 
                          System.Convert.ToInt16(distance)+dy, _windowH/2+(h)/2);
    
 
