@@ -200,13 +200,13 @@ namespace Lamination_PRO
       GraphicsPath gpx = new GraphicsPath();
       gpx.AddPolygon(points);
 
-      Image _startformtop = Image.FromStream(_topSegment);
+      Image topImage = Image.FromStream(_topSegment);
 
       GraphicsPath gpytop = (GraphicsPath)gpx.Clone();
 
       GraphicsPath gpx1 = new GraphicsPath();
       gpx1.AddPolygon(points);
-      Image _startformbottom = Image.FromStream(_bottomSegment);
+      Image bottomImage = Image.FromStream(_bottomSegment);
       GraphicsPath gpybottom = (GraphicsPath)gpx1.Clone();
 
       Matrix matrix = new Matrix();
@@ -219,22 +219,22 @@ namespace Lamination_PRO
         g2.Transform = matrix;
         if (_radioButtonTop.Checked || _radioButtonBoth.Checked)
         {
-          using (TextureBrush top = new TextureBrush(_startformtop)) g2.FillPath(top, gpytop);
+          using (TextureBrush top = new TextureBrush(topImage)) g2.FillPath(top, gpytop);
         }
         else
         {
-          using (TextureBrush bottom = new TextureBrush(_startformbottom)) g2.FillPath(bottom, gpybottom);
+          using (TextureBrush bottom = new TextureBrush(bottomImage)) g2.FillPath(bottom, gpybottom);
         }
 
         matrix.RotateAt(rot, spot);
         g2.Transform = matrix;
         if (_radioButtonBottom.Checked || _radioButtonBoth.Checked)
         {
-          using (TextureBrush bottom = new TextureBrush(_startformbottom)) g2.FillPath(bottom, gpybottom);
+          using (TextureBrush bottom = new TextureBrush(bottomImage)) g2.FillPath(bottom, gpybottom);
         }
         else
         {
-          using (TextureBrush top = new TextureBrush(_startformtop)) g2.FillPath(top, gpytop);
+          using (TextureBrush top = new TextureBrush(topImage)) g2.FillPath(top, gpytop);
         }
       }
       Pen blackpen = new Pen(Color.Black, 3.0f);
@@ -260,8 +260,8 @@ namespace Lamination_PRO
       firstjpgstream.Dispose();
       secondjpgstream.Dispose();
       board.Dispose();
-      _startformtop.Dispose();
-      _startformbottom.Dispose();
+      topImage.Dispose();
+      bottomImage.Dispose();
       return jpg;
       }
 
