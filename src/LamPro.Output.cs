@@ -409,7 +409,7 @@ namespace Lamination_PRO
       Graphics g = Graphics.FromImage(jpg);
 
 
-      Point spot = new Point((int)System.Convert.ToInt16(distance), _windowH / 2);
+      Point spot = new Point(System.Convert.ToInt16(distance), _windowH / 2);
       Point[] points =             {
                new Point(0,_windowH/2-(h)/2),
                new Point(System.Convert.ToInt16(distance)+dy,_windowH/2-(h)/2),

@@ -582,7 +582,7 @@ namespace Lamination_PRO{
 			// The first cut lies half a kerf past one strip width from the edge of the centre cut.
 			// For example, swWidth 100, kerf 4 and swc 40 put cuts at 122 px, then 226 px, from
 			// the centre.
-			int width = (int)(swWidth + _kerf/2);
+			int width = swWidth + _kerf/2;
 			for(int i=1; i<= _updownSWstrips.Value; i++){
 				g2.DrawLine(p, 0, -width - swc/2, _windowW, -width - swc/2);
 				g2.DrawLine(p, 0, width + swc/2, _windowW, width + swc/2);
