@@ -274,8 +274,7 @@ namespace Lamination_PRO
 
       GraphicsPath gp = new GraphicsPath();
       // Outside size in pixels; Convert.ToInt16 throws if the result exceeds 32767.
-      decimal tmpouter = _upDownOutside.Value * PixelFactor;
-      int outer = System.Convert.ToInt16(tmpouter);
+      int outer = System.Convert.ToInt16(_upDownOutside.Value * PixelFactor);
       g.TranslateTransform(_windowW / 2, _windowH / 2);
       Rectangle rectangle = new Rectangle(-outer / 2, -outer / 2, outer, outer);
       // The clip limits the pattern to the outer shape; the hole is then painted black over it.
@@ -284,8 +283,7 @@ namespace Lamination_PRO
         gp.AddEllipse(rectangle);
         g.SetClip(gp);
 
-        decimal tmpinner = _upDownInside.Value * PixelFactor;
-        int inner = System.Convert.ToInt16(tmpinner);
+        int inner = System.Convert.ToInt16(_upDownInside.Value * PixelFactor);
                g.DrawImage(im, -_windowW / 2, -_windowH / 2, _windowW, _windowH);
 
         Rectangle hole = new Rectangle(-inner / 2, -inner / 2, inner, inner);
@@ -304,8 +302,7 @@ namespace Lamination_PRO
         gp.AddRectangle(rectangle);
         g.SetClip(gp);
 
-        decimal tmpinner = _upDownInside.Value * PixelFactor;
-        int inner = System.Convert.ToInt16(tmpinner);
+        int inner = System.Convert.ToInt16(_upDownInside.Value * PixelFactor);
         g.DrawImage(im, -_windowW / 2, -_windowH / 2, _windowW, _windowH);
 
         Rectangle hole = new Rectangle(-inner / 2, -inner / 2, inner, inner);
