@@ -601,13 +601,12 @@ namespace Lamination_PRO
        // The callback records the first window whose title holds the WOODTurner PRO suffix; a zero
        // handle afterwards means none was found.
        Callback fw = new Callback(FindWtpWindow);
-       IntPtr nullptr = new IntPtr(0);
-      _wtpHandle = nullptr;
-      WIN32.EnumWindows(fw, new IntPtr(0));
+      _wtpHandle = IntPtr.Zero;
+      WIN32.EnumWindows(fw, IntPtr.Zero);
 
       string filepath =Environment.CurrentDirectory + "\\" + _exportfile;
 
-      if (_wtpHandle == nullptr)
+      if (_wtpHandle == IntPtr.Zero)
         {
         MessageBox.Show("The exported image can be found at " + filepath + ".\r\nYou can automotically transfer the image to WOODTurnerPRO if WOODTurnerPRO is running when you export.");
         }
