@@ -490,8 +490,7 @@ namespace Lamination_PRO
         _saveFileDialog.DefaultExt = ".jpg";
         _saveFileDialog.FileName = outfile;
         _saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Lamination PRO";
-        DialogResult result = _saveFileDialog.ShowDialog();
-        if (result == DialogResult.OK)
+        if (_saveFileDialog.ShowDialog() == DialogResult.OK)
         {
           outfile = _saveFileDialog.FileName;
           FileInfo fi = new FileInfo(outfile);
@@ -523,8 +522,7 @@ namespace Lamination_PRO
         _saveFileDialog.FileName = outfile;
         _saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Lamination PRO";
 
-        DialogResult result = _saveFileDialog.ShowDialog();
-        if (result == DialogResult.OK)
+        if (_saveFileDialog.ShowDialog() == DialogResult.OK)
         {
           outfile = _saveFileDialog.FileName;
           FileInfo fi = new FileInfo(outfile);
