@@ -15,7 +15,7 @@ namespace Lamination_PRO
 		private Label _label1;
 		private TextBox _textBoxStrips;
 		private Button _button2;
-        private Button _buttonLk;
+        private Button _buttonOk;
 		private Label _label2;
 		private Label _label3;
 		public int Numstrips;
@@ -58,7 +58,7 @@ namespace Lamination_PRO
 			this._label1 = new Label();
 			this._textBoxStrips = new TextBox();
 			this._button2 = new Button();
-			this._buttonLk = new Button();
+			this._buttonOk = new Button();
 			this._label2 = new Label();
             this._comboBoxPosition = new ComboBox();
             this._label3 = new Label();
@@ -91,15 +91,15 @@ namespace Lamination_PRO
             this._button2.TabIndex = 3;
             this._button2.Text = "&Cancel";
             // 
-            // _buttonLk
+            // _buttonOk
             // 
-            this._buttonLk.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this._buttonLk.Location = new System.Drawing.Point(260, 210);
-            this._buttonLk.Name = "_buttonLk";
-            this._buttonLk.Size = new System.Drawing.Size(75, 23);
-            this._buttonLk.TabIndex = 2;
-            this._buttonLk.Text = "&OK";
-            this._buttonLk.Click += new System.EventHandler(this.buttonLK_Click);
+            this._buttonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this._buttonOk.Location = new System.Drawing.Point(260, 210);
+            this._buttonOk.Name = "_buttonOk";
+            this._buttonOk.Size = new System.Drawing.Size(75, 23);
+            this._buttonOk.TabIndex = 2;
+            this._buttonOk.Text = "&OK";
+            this._buttonOk.Click += new System.EventHandler(this.buttonOk_Click);
             // 
             // _label2
 
@@ -148,7 +148,7 @@ namespace Lamination_PRO
             this.Controls.Add(this._comboBoxPosition);
             this.Controls.Add(this._label2);
             this.Controls.Add(this._button2);
-            this.Controls.Add(this._buttonLk);
+            this.Controls.Add(this._buttonOk);
             this.Controls.Add(this._textBoxStrips);
             this.Controls.Add(this._label1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -231,7 +231,7 @@ namespace Lamination_PRO
 		/// <summary>
 		/// Only OK increments the count, so a cancelled dialog leaves Numstrips unchanged.
 		/// </summary>
-		private void buttonLK_Click( object sender, EventArgs e )
+		private void buttonOk_Click( object sender, EventArgs e )
 		{
 			// For example, 4 becomes 5, matching the count shown in the text box on load.
 			Numstrips ++;

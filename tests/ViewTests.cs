@@ -375,7 +375,7 @@ namespace LaminationPro.Tests
 				add =>
 				{
 					((AddNewStrip)add).Position = 1;
-					Access.Get<Button>(add, "_buttonLk").PerformClick();
+					Access.Get<Button>(add, "_buttonOk").PerformClick();
 				},
 				wizard =>
 				{
