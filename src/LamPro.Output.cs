@@ -493,7 +493,6 @@ namespace Lamination_PRO
         if (_saveFileDialog.ShowDialog() == DialogResult.OK)
         {
           outfile = _saveFileDialog.FileName;
-          FileInfo fi = new FileInfo(outfile);
 
           System.IO.FileStream f = new FileStream(outfile, FileMode.Create, FileAccess.ReadWrite);
           
@@ -525,7 +524,6 @@ namespace Lamination_PRO
         if (_saveFileDialog.ShowDialog() == DialogResult.OK)
         {
           outfile = _saveFileDialog.FileName;
-          FileInfo fi = new FileInfo(outfile);
 
           System.IO.FileStream f = new FileStream(outfile, FileMode.Create, FileAccess.ReadWrite);
 
@@ -684,7 +682,6 @@ namespace Lamination_PRO
       }
     private void printDoc_PrintPage(object obj, System.Drawing.Printing.PrintPageEventArgs e)
     {
-      PrinterSettings ps = new PrinterSettings();
       int x_pos = 0;
       int y_pos = 0;
       Font aFont = new Font("Verdana", 10);
@@ -692,7 +689,6 @@ namespace Lamination_PRO
 
       y_pos = e.MarginBounds.Top;
       x_pos = e.MarginBounds.Left;
-      int h = (int)aFont.GetHeight(g);
  
       ColorMap[] colorMap = new ColorMap[1];
 
