@@ -140,8 +140,8 @@ namespace Lamination_PRO
       double beta = zeroscaledblockunit * Math.Tan((90 - rot / 2) * Math.PI / 180);
 
     
-      Bitmap firstjpgstream = new Bitmap(_windowW, _windowW);
-      Graphics g = Graphics.FromImage(firstjpgstream);
+      Bitmap bottomBitmap = new Bitmap(_windowW, _windowW);
+      Graphics g = Graphics.FromImage(bottomBitmap);
       g.Clear(Color.Black);
       g.TranslateTransform(_windowW / 2, _windowH / 2);
 
@@ -156,12 +156,12 @@ namespace Lamination_PRO
         g.DrawImage(board, -board.Width / 2 + zeroscaledblockunit, -board.Height / 2 + Convert.ToInt16(beta) / 2, board.Width, board.Height);
       }
       MemoryStream ms = new MemoryStream();
-      firstjpgstream.Save(ms, ImageFormat.Jpeg);
+      bottomBitmap.Save(ms, ImageFormat.Jpeg);
 
       _bottomSegment = ms;
 
-      Bitmap secondjpgstream = new Bitmap(_windowW, _windowW);
-      Graphics g1 = Graphics.FromImage(secondjpgstream);
+      Bitmap topBitmap = new Bitmap(_windowW, _windowW);
+      Graphics g1 = Graphics.FromImage(topBitmap);
       g1.Clear(Color.Black);
       g1.TranslateTransform(_windowW / 2, _windowH / 2);
       g1.Clear(Color.Black);
@@ -178,7 +178,7 @@ namespace Lamination_PRO
         g1.DrawImage(board, -board.Width / 2, -board.Height / 2 + Convert.ToInt16(beta) / 2 - 2, board.Width, board.Height);
       }
       MemoryStream ms1 = new MemoryStream();
-      secondjpgstream.Save(ms1, ImageFormat.Jpeg);
+      topBitmap.Save(ms1, ImageFormat.Jpeg);
 
       _topSegment = ms1;
 
@@ -257,8 +257,8 @@ namespace Lamination_PRO
       g1.Dispose();
       g.Dispose();
       g2.Dispose();
-      firstjpgstream.Dispose();
-      secondjpgstream.Dispose();
+      bottomBitmap.Dispose();
+      topBitmap.Dispose();
       board.Dispose();
       topImage.Dispose();
       bottomImage.Dispose();
