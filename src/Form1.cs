@@ -2506,7 +2506,7 @@ namespace Lamination_PRO
             {
                 menuItemRU.Checked = false;
                 toolBarButtonRU.Pushed = false;
-                ShowMyMemoryStream(DrawLines(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawLines(GetViewImage(), GetStripWidth()));
             }
             else
                 SelectGen(Gen);
@@ -2520,7 +2520,7 @@ namespace Lamination_PRO
             {
                 menuItemCutLines.Checked = false;
                 toolBarButtonCutLines.Pushed = false;
-                ShowMyMemoryStream(DrawLines(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawLines(GetViewImage(), GetStripWidth()));
             }
             else
                 SelectGen(Gen);
@@ -2681,7 +2681,7 @@ namespace Lamination_PRO
                 AllOff();
                 Calculations();
                 DoStatusBar();
-                ShowMyMemoryStream(DrawSegLines(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawSegLines(GetViewImage(), GetStripWidth()));
             }
             else
                 ResetGen();
@@ -3180,14 +3180,14 @@ namespace Lamination_PRO
                     break;
             }
             if (menuItemCutLines.Checked)
-                ShowMyMemoryStream(DrawLines(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawLines(GetViewImage(), GetStripWidth()));
         }
 
         /// <summary>
         /// Returns null for a view not drawn yet, so earlier views must have been drawn before a
         /// later one is used.
         /// </summary>
-        private System.IO.MemoryStream GetImageName()
+        private System.IO.MemoryStream GetViewImage()
         {
             switch (Gen)
             {
@@ -3245,13 +3245,13 @@ namespace Lamination_PRO
             if (toolBarButtonDisc.Pushed)
                 if (checkBoxDisplayDisc.Checked)
                 {
-                    ShowMyMemoryStream(DrawDisc(GetImageName(), GetStripWidth()));
+                    ShowMyMemoryStream(DrawDisc(GetViewImage(), GetStripWidth()));
                     checkBoxAddRoundCurtains.Checked = false;
                     groupBoxRoundCurtains.Enabled = false;
                     groupBoxSegments.Enabled = true;
                 }
                 else
-                    ShowMyMemoryStream(DrawSegLines(GetImageName(), GetStripWidth()));
+                    ShowMyMemoryStream(DrawSegLines(GetViewImage(), GetStripWidth()));
         }
 
         private void numeralCurtains_ValueChanged(object sender, System.EventArgs e)
@@ -3333,7 +3333,7 @@ namespace Lamination_PRO
                 groupBoxRadialKerfs.Enabled = false;
                 Calculations();
                 DoStatusBar();
-                ShowMyMemoryStream(DrawDisc(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawDisc(GetViewImage(), GetStripWidth()));
             }
             else
             {
@@ -3341,7 +3341,7 @@ namespace Lamination_PRO
                 groupBoxRadialKerfs.Enabled = true;
                 checkBoxAddRoundCurtains.Checked = false;
                 checkBoxAddRoundCurtains.Enabled = false;
-                ShowMyMemoryStream(DrawSegLines(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawSegLines(GetViewImage(), GetStripWidth()));
             }
         }
 
@@ -3361,7 +3361,7 @@ namespace Lamination_PRO
                 checkBoxDisplayDisc.Enabled = true;
                 groupBoxRoundCurtains.Enabled = false;
                 groupBoxSegments.Enabled = true;
-                ShowMyMemoryStream(DrawDisc(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawDisc(GetViewImage(), GetStripWidth()));
             }
         }
         /// <summary>
@@ -3374,14 +3374,14 @@ namespace Lamination_PRO
                 FullHalfRU = "full";
             else
                 FullHalfRU = "half";
-            ShowMyMemoryStream(DrawSegLines(GetImageName(), GetStripWidth()));
+            ShowMyMemoryStream(DrawSegLines(GetViewImage(), GetStripWidth()));
             Calculations();
             DoStatusBar();
         }
 
         private void checkBoxOffset_CheckedChanged(object sender, EventArgs e)
         {
-            ShowMyMemoryStream(DrawSegLines(GetImageName(), GetStripWidth()));
+            ShowMyMemoryStream(DrawSegLines(GetViewImage(), GetStripWidth()));
         }
 
         private void numericOutside_ValueChanged(object sender, System.EventArgs e)
@@ -3407,21 +3407,21 @@ namespace Lamination_PRO
             TopBottomBoth = "top";
             Calculations();
             DoStatusBar();
-            ShowMyMemoryStream(DrawDisc(GetImageName(), GetStripWidth()));
+            ShowMyMemoryStream(DrawDisc(GetViewImage(), GetStripWidth()));
         }
         private void radioButtonBottom_CheckedChanged_1(object sender, EventArgs e)
         {
             TopBottomBoth = "bottom";
             Calculations();
             DoStatusBar();
-            ShowMyMemoryStream(DrawDisc(GetImageName(), GetStripWidth()));
+            ShowMyMemoryStream(DrawDisc(GetViewImage(), GetStripWidth()));
         }
         private void radioButtonBoth_CheckedChanged_1(object sender, EventArgs e)
         {
             TopBottomBoth = "top and bottom";
             Calculations();
             DoStatusBar();
-            ShowMyMemoryStream(DrawDisc(GetImageName(), GetStripWidth()));
+            ShowMyMemoryStream(DrawDisc(GetViewImage(), GetStripWidth()));
         }
 
         #endregion top_bottom_both_radio_buttons
@@ -4175,7 +4175,7 @@ namespace Lamination_PRO
                     break;
             }
             if (menuItemCutLines.Checked)
-                ShowMyMemoryStream(DrawLines(GetImageName(), GetStripWidth()));
+                ShowMyMemoryStream(DrawLines(GetViewImage(), GetStripWidth()));
         }
         /// <summary>
         /// Re-enters the current view through its menu handler, so toolbar and menu state are
