@@ -3538,9 +3538,8 @@ namespace Lamination_PRO
             {
                 Graphics g = Graphics.FromImage(bmp);
                 g.TranslateTransform(W / 2, H / 2);
-                Image im2 = null;
                 Image im1 = Image.FromStream(inputstream);
-                im2 = (Image)im1.Clone();
+                Image im2 = (Image)im1.Clone();
                 // flipflop row Gen-1 holds the choice made while viewing this generation. Flip
                 // plus flop is a half turn and flip alone mirrors left-right. Flop alone uses
                 // Rotate180FlipX, which equals a top-to-bottom mirror.
@@ -3922,18 +3921,15 @@ namespace Lamination_PRO
 
                     GraphicsPath ellipse = new GraphicsPath();
 
-                    decimal setting = numericOutside.Value * pixels;
-
-                    int thesetting = Convert.ToInt16(setting);
+                    int outsidePixels = Convert.ToInt16(numericOutside.Value * pixels);
                     g.TranslateTransform((W / 2), (H / 2));
-                    Rectangle rec1 = new Rectangle((-thesetting / 2), (-thesetting / 2), thesetting, thesetting);
+                    Rectangle rec1 = new Rectangle((-outsidePixels / 2), (-outsidePixels / 2), outsidePixels, outsidePixels);
                     ellipse.AddEllipse(rec1);
                     g.SetClip(ellipse);
 
-                    decimal setting2 = numericInside.Value * pixels;
-                    int thesetting2 = Convert.ToInt16(setting2);
+                    int insidePixels = Convert.ToInt16(numericInside.Value * pixels);
                     g.DrawImage(im, -W / 2, -H / 2, W, H);
-                    Rectangle rec2 = new Rectangle((-thesetting2 / 2), (-thesetting2 / 2), thesetting2, thesetting2);
+                    Rectangle rec2 = new Rectangle((-insidePixels / 2), (-insidePixels / 2), insidePixels, insidePixels);
                     g.FillEllipse(new SolidBrush(Color.Black), rec2);
                     System.Drawing.Pen myPen = new System.Drawing.Pen(Color.DarkSlateGray, 2);
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -3967,15 +3963,13 @@ namespace Lamination_PRO
 
                     GraphicsPath rectangle1 = new GraphicsPath();
 
-                    decimal setting = numeralCurtains.Value * pixels;
-
-                    int thesetting = Convert.ToInt16(setting);
-                    Rectangle rec1 = new Rectangle(0, ((H / 2) - (thesetting / 2)), W, thesetting);
+                    int curtainPixels = Convert.ToInt16(numeralCurtains.Value * pixels);
+                    Rectangle rec1 = new Rectangle(0, ((H / 2) - (curtainPixels / 2)), W, curtainPixels);
                     rectangle1.AddRectangle(rec1);
                     g.SetClip(rectangle1);
                     g.DrawImage(im, 0, 0, W, H);
                     System.Drawing.Pen myPen1 = new System.Drawing.Pen(Color.SlateGray, 1);
-                    g.DrawRectangle(myPen1, -1, H / 2 - thesetting / 2, W + 1, thesetting - 1);
+                    g.DrawRectangle(myPen1, -1, H / 2 - curtainPixels / 2, W + 1, curtainPixels - 1);
 
                     MemoryStream myMemoryStream = new MemoryStream();
                     bmp.Save(myMemoryStream, ImageFormat.Jpeg);
@@ -4025,22 +4019,20 @@ namespace Lamination_PRO
         /// </summary>
         private void ExportRUImage()
         {
-            int SWidth = 0;
             string filename = "untitled.jpg";
 
-            decimal setting = numeralCurtains.Value * pixels;
-            int Height = Convert.ToInt16(setting);
+            int height = Convert.ToInt16(numeralCurtains.Value * pixels);
 
 
-            SWidth = GetStripWidth();
+            int SWidth = GetStripWidth();
 
-            using (Bitmap bmp = new Bitmap(SWidth, Height, PixelFormat.Format32bppArgb))
+            using (Bitmap bmp = new Bitmap(SWidth, height, PixelFormat.Format32bppArgb))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
                     g.Clear(Color.Black);
                     Image im = Image.FromStream(currentjpg);
-                    g.TranslateTransform(SWidth / 2, Height / 2);
+                    g.TranslateTransform(SWidth / 2, height / 2);
                     g.DrawImage(im, -W / 2 + SWidth / 4, -H / 2, W, H);
 
                     saveFileDialog.Filter = "Repeating Unit Image (*.jpg)|*.jpg";
@@ -4070,19 +4062,17 @@ namespace Lamination_PRO
         {
             Environment.CurrentDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Laminations";
 
-            int SWidth = 0;
-            decimal setting = numeralCurtains.Value * pixels;
-            int Height = Convert.ToInt16(setting);
+            int height = Convert.ToInt16(numeralCurtains.Value * pixels);
 
-            SWidth = GetStripWidth();
+            int SWidth = GetStripWidth();
 
-            using (Bitmap bmp = new Bitmap(SWidth, Height, PixelFormat.Format32bppArgb))
+            using (Bitmap bmp = new Bitmap(SWidth, height, PixelFormat.Format32bppArgb))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
                     g.Clear(Color.Black);
                     Image im = Image.FromStream(currentjpg);
-                    g.TranslateTransform(SWidth / 2, Height / 2);
+                    g.TranslateTransform(SWidth / 2, height / 2);
                     g.DrawImage(im, -W / 2 + SWidth / 4, -H / 2, W, H);
 
                     FileStream fs = new FileStream("export.bmp", FileMode.Create, FileAccess.ReadWrite);
